@@ -1,0 +1,979 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Management;
+using System.Windows.Forms;
+using System.Drawing;
+
+using DDS;
+using SHN;
+using TXT;
+using CS;
+
+namespace WellaVo
+{
+	public partial class Main : Form
+	{
+		#region SHN
+
+		// The event associated with when a S-Grid or regular grid column header is clicked.
+		void SHN_Grid_ColumnHeaderMouseClick(object Sender, DataGridViewCellMouseEventArgs Args)
+		{
+			if (SHN_Grid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection == SortOrder.None)
+			{
+				SHN_Grid.Sort(SHN_Grid.Columns[Args.ColumnIndex], ListSortDirection.Ascending);
+				SHN_Grid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection = SortOrder.Ascending;
+			}
+			else
+			{
+				if (SHN_Grid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection == SortOrder.Ascending)
+				{
+					SHN_Grid.Sort(SHN_Grid.Columns[Args.ColumnIndex], ListSortDirection.Descending);
+					SHN_Grid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection = SortOrder.Descending;
+				}
+				else
+				{
+					SelectedSHN.Table.DefaultView.Sort = String.Empty;
+					SHN_Grid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection = SortOrder.None;
+				}
+			}
+		}
+
+		// Event associated with when the column width has been changed by the user.
+		void SHN_Grid_ColumnWidthChanged(object Sender, DataGridViewColumnEventArgs Args)
+		{
+			// Check if the method is being called symbolically.
+			if (SHNWTrigger)
+			{
+			}
+			else
+			{
+				if (SHN_Grid.SelectedCells.Count < 1)
+				{
+				}
+				else
+				{
+					// Widths are copied only when the resized column holds a selected cell;
+					// resizing any other column affects just that column.
+					bool Boolean = false;
+
+					foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+					{
+						if (Index.ColumnIndex == Args.Column.Index)
+						{
+							Boolean = true;
+						}
+					}
+
+					if (Boolean)
+					{
+						// SHNWTrigger is raised around each width change so the ColumnWidthChanged
+						// event it fires returns at once instead of spreading again.
+						foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+						{
+							SHNWTrigger = true;
+							SHN_Grid.Columns[Index.ColumnIndex].Width = Args.Column.Width;
+							SHNWTrigger = false;
+						}
+					}
+				}
+			}
+		}
+
+		// Event associated with when the row selection has been changed by the user.
+		void SHN_Grid_SelectionChanged(object Sender, EventArgs Args)
+		{
+			SGridTable.Clear();
+
+			if (SHN_Grid.SelectedRows.Count == 1)
+			{
+				int Count = 0;
+
+				foreach (DataGridViewCell Index in SHN_Grid.SelectedRows[0].Cells)
+				{
+					// SGridTable gets one row per cell in the form of column index, column name
+					// and value; the column index is what SHN_SGrid_CellValueChanged uses to write
+					// an edit back.
+					SGridTable.Rows.Add(Index.ColumnIndex, SHN_Grid.Columns[Index.ColumnIndex].Name, Index.Value);
+					// The new S-Grid row is assumed to land at position Count, so the colour copy
+					// relies on SGridTable being cleared first and the S-Grid having no sort
+					// applied.
+					SHN_SGrid.Rows[Count].Cells[1].Style.BackColor = Index.Style.BackColor;
+					SHN_SGrid.Rows[Count].Cells[2].Style.BackColor = Index.Style.BackColor;
+					Count++;
+				}
+
+				// Saved so edits in the S-Grid go back to this row even after the selection moves.
+				SHNSGridRowIndex = SHN_Grid.SelectedRows[0].Index;
+
+				// For SETITEM rows, cell 3 names the icon sheet and cell 2 is the index within it;
+				// cells 5/4 are the preferred grade sheet and index, with cells 7/6 as the
+				// fallback.
+				if (SelectedSHN.Type == SHN.Type.SETITEM && SHNIVIconPath != String.Empty)
+				{
+					Dictionary<int, Bitmap> ItemIcons;
+					Dictionary<int, Bitmap> ItemGrades = null;
+
+					if (File.Exists(String.Format(@"{0}\{1}.dds", SHNIVIconPath, SHN_Grid.SelectedRows[0].Cells[3].Value)))
+					{
+						ItemIcons = FiestaDDS.LoadItemImages(String.Format(@"{0}\{1}.dds", SHNIVIconPath, SHN_Grid.SelectedRows[0].Cells[3].Value));
+
+						if (File.Exists(String.Format(@"{0}\{1}.dds", SHNIVIconPath, SHN_Grid.SelectedRows[0].Cells[5].Value)))
+						{
+							ItemGrades = FiestaDDS.LoadGrades(String.Format(@"{0}\{1}.dds", SHNIVIconPath, SHN_Grid.SelectedRows[0].Cells[5].Value));
+
+							// MergeImages draws onto the icon bitmap itself, so the cached icon in
+							// ItemIcons is changed and is not a copy.
+							SHNIV_Icon.BackgroundImage = MergeImages(ItemIcons[Convert.ToInt32(SHN_Grid.SelectedRows[0].Cells[2].Value)], ItemGrades[Convert.ToInt32(SHN_Grid.SelectedRows[0].Cells[4].Value)]);
+						}
+						else
+						{
+							if (File.Exists(String.Format(@"{0}\{1}.dds", SHNIVIconPath, SHN_Grid.SelectedRows[0].Cells[7].Value)))
+							{
+								ItemGrades = FiestaDDS.LoadGrades(String.Format(@"{0}\{1}.dds", SHNIVIconPath, SHN_Grid.SelectedRows[0].Cells[7].Value));
+
+								SHNIV_Icon.BackgroundImage = MergeImages(ItemIcons[Convert.ToInt32(SHN_Grid.SelectedRows[0].Cells[2].Value)], ItemGrades[Convert.ToInt32(SHN_Grid.SelectedRows[0].Cells[6].Value)]);
+							}
+							else
+							{
+								SHNIV_Icon.BackgroundImage = ItemIcons[Convert.ToInt32(SHN_Grid.SelectedRows[0].Cells[2].Value)];
+							}
+						}
+					}
+				}
+			}
+		}
+
+		// Method for merging two images together.
+		Image MergeImages(Image BackImage, Image OverlayImage)
+		{
+			Image Image = BackImage;
+
+			if (OverlayImage != null)
+			{
+				Image Temp = OverlayImage;
+
+				// An overlay that is not 32bpp ARGB is redrawn into ARGB and given
+				// MakeTransparent, which clears the colour of the pixel at the lower-left corner,
+				// so its background does not hide the icon.
+				if (OverlayImage.PixelFormat != PixelFormat.Format32bppArgb)
+				{
+					Temp = new Bitmap(OverlayImage.Width, OverlayImage.Height, PixelFormat.Format32bppArgb);
+
+					using (Graphics Graphics = Graphics.FromImage(Temp))
+					{
+						Graphics.DrawImage(OverlayImage, new Rectangle(0, 0, Temp.Width, Temp.Height), new Rectangle(0, 0, OverlayImage.Width, OverlayImage.Height), GraphicsUnit.Pixel);
+					}
+
+					((Bitmap) Temp).MakeTransparent();
+				}
+
+				using (Graphics Graphics = Graphics.FromImage(Image))
+				{
+					// The overlay is stretched to the full size of the back image, whatever its
+					// own size.
+					Graphics.DrawImage(Temp, new Rectangle(0, 0, Image.Width, Image.Height), new Rectangle(0, 0, Temp.Width, Temp.Height), GraphicsUnit.Pixel);
+				}
+			}
+
+			// With a null overlay the back image is returned unchanged.
+			return (Image);
+		}
+
+		// The event associated with when a key has been pressed on the grid.
+		void SHN_Grid_KeyDown(object Sender, KeyEventArgs Args)
+		{
+			// Check if the user pressed Ctrl + O and if so, open the client path.
+			if (Args.Control && Args.KeyCode == Keys.O)
+			{
+				SHN_OpenPath_Click(null, null);
+			}
+
+			// Check if the user pressed Ctrl + Shift + C and if so, close the SHN file.
+			else if (Args.Control && Args.Shift && Args.KeyCode == Keys.C)
+			{
+				SHN_Close_Click(null, null);
+			}
+
+			// Check if the user pressed Ctrl + S and if so, save the client.
+			else if (Args.Control && !Args.Shift && Args.KeyCode == Keys.S)
+			{
+				SHN_Save_Click(null, null);
+			}
+
+			// Check if the user pressed Ctrl + Shift + S and if so, perform a SHN save as command.
+			else if (Args.Control && Args.Shift && Args.KeyCode == Keys.S)
+			{
+				SHN_SaveAs_Click(null, null);
+			}
+
+			// Check if the user pressed Ctrl + C and if so, copy selected data to the clipboard.
+			else if (Args.Control && Args.KeyCode == Keys.C)
+			{
+				// Make sure this is not a TXT file.
+				if ((SelectedSHN.Type != SHN.Type.STRING_UTF16) && (SelectedSHN.Type != SHN.Type.STRING_UTF8))
+				{
+					SHN_Grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithAutoHeaderText;
+					Clipboard.SetDataObject(SHN_Grid.GetClipboardContent());
+					SetInformation(Color.Green, String.Format("Copied: {0} Rows. {1} Cells.", SHN_Grid.SelectedRows.Count, SHN_Grid.SelectedCells.Count));
+				}
+				else
+				{
+					if (SelectedSHN.Type == SHN.Type.STRING_UTF16)
+					{
+						SHN_Grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.Disable;
+						String Text = "";
+
+						if (SHN_Grid.SelectedRows.Count >= 1)
+						{
+							// Selected rows come back in selection order, so they are sorted by
+							// grid index to keep the copied lines in on-screen order.
+							foreach (DataGridViewRow Index in SHN_Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(Index1 => Index1.Index).ToArray())
+							{
+								// The leading tab marks the line as a whole row; the Ctrl + Shift
+								// + V and Ctrl + V paste paths only treat lines that start with a
+								// tab as rows.
+								String Row = "\t";
+
+								// Columns 0-225 are copied as raw values and 226-228 as hex, so a
+								// UTF-16 string row is assumed to have at least 236 cells; fewer
+								// throws on the index.
+								for (int Count = 0; Count <= 225; Count++)
+								{
+									Row = Row + Index.Cells[Count].Value + "\t";
+								}
+
+								// The three string columns are hex-encoded so that tabs or
+								// newlines inside the text cannot break the tab and newline
+								// separated clipboard layout.
+								Row = Row + HexOfString(Index.Cells[226].Value.ToString()) + "\t";
+								Row = Row + HexOfString(Index.Cells[227].Value.ToString()) + "\t";
+								Row = Row + HexOfString(Index.Cells[228].Value.ToString()) + "\t";
+
+								for (int Count = 229; Count <= 235; Count++)
+								{
+									Row = Row + Index.Cells[Count].Value + "\t";
+								}
+
+								Row = Row.TrimEnd('\t');
+								Text = Text + Row + "\n";
+							}
+						}
+						else
+						{
+							SHN_Grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithAutoHeaderText;
+							Clipboard.SetDataObject(SHN_Grid.GetClipboardContent());
+							SetInformation(Color.Green, String.Format("Copied: {0} Rows. {1} Cells.", SHN_Grid.SelectedRows.Count, SHN_Grid.SelectedCells.Count));
+						}
+
+						if (SHN_Grid.SelectedRows.Count >= 1)
+						{
+							// This replaces the rows text set above; when no row is selected the
+							// grid's own clipboard content is left as it was.
+							Clipboard.SetDataObject(Text.TrimEnd('\n'));
+						}
+					}
+					else
+					{
+						SHN_Grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.Disable;
+						String Text = "";
+
+						if (SHN_Grid.SelectedRows.Count >= 1)
+						{
+							foreach (DataGridViewRow Index in SHN_Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(Index1 => Index1.Index).ToArray())
+							{
+								String Row = "\t";
+								Row = Row + Index.Cells[0].Value;
+								String Hex = "\t";
+
+								// Each character is written as its code point in uppercase hex
+								// with no padding, separated by spaces; "Ab" becomes "41 62".
+								foreach (Char Index1 in Index.Cells[1].Value.ToString().ToCharArray())
+								{
+									int Value = Convert.ToInt32(Index1);
+									Hex = Hex + String.Format("{0:X} ", Value);
+								}
+
+								Row = Row + Hex.TrimEnd(' ');
+								Text = Text + Row + "\n";
+							}
+						}
+						else if (SHN_Grid.SelectedCells.Count == 1 && SHN_Grid.SelectedCells[0].ColumnIndex == 1)
+						{
+							DataGridViewCell Cell = SHN_Grid.SelectedCells[0];
+							String Hex = "";
+
+							foreach (Char Index in Cell.Value.ToString().ToCharArray())
+							{
+								int Value = Convert.ToInt32(Index);
+								Hex = Hex + String.Format("{0:X} ", Value);
+							}
+
+							Text = Text + Hex.TrimEnd(' ');
+						}
+						else if (SHN_Grid.SelectedCells.Count == 1 && SHN_Grid.SelectedCells[0].ColumnIndex == 0)
+						{
+							Text = Text + SHN_Grid.SelectedCells[0].Value.ToString();
+						}
+
+						// When the selection is neither whole rows nor one cell in column 0 or 1,
+						// Text stays empty and an empty string is still placed on the clipboard.
+						Clipboard.SetDataObject(Text.TrimEnd('\n'));
+					}
+				}
+			}
+
+			// Check if the user pressed delete and if so, delete the selected rows.
+			else if (Args.KeyCode == Keys.Delete)
+			{
+				int Count = 0;
+
+				// SetSHNRowCount is called after each removal so the displayed count follows the
+				// grid; the new-entry row is skipped because it cannot be removed.
+				foreach (DataGridViewRow Index in SHN_Grid.SelectedRows)
+				{
+					if (!Index.IsNewRow)
+					{
+						SHN_Grid.Rows.Remove(Index);
+						SetSHNRowCount(SHN_Grid.Rows.Count);
+						Count++;
+					}
+				}
+
+				SetInformation(Color.Green, String.Format("{0} rows deleted.", Count));
+			}
+
+			// Check if the user pressed ctrl + shift + v and if so, paste clipboard data to the grid as a new row.
+			else if (Args.Control && Args.Shift && Args.KeyCode == Keys.V)
+			{
+				// Existing row selection is cleared first so the rows appended below are not mixed
+				// up with the rows selected before.
+				foreach (DataGridViewRow Index in SHN_Grid.SelectedRows)
+				{
+					Index.Selected = false;
+				}
+
+				String[] Rows = Clipboard.GetText().Split('\n');
+
+				if ((SelectedSHN.Type != SHN.Type.STRING_UTF16) && (SelectedSHN.Type != SHN.Type.STRING_UTF8))
+				{
+					foreach (String Row in Rows)
+					{
+						if (Row.StartsWith("\t"))
+						{
+							String TRow = Row.TrimStart('\t');
+							SelectedSHN.Table.Rows.Add(TRow.Split('\t'));
+							SetSHNRowCount(SHN_Grid.Rows.Count);
+						}
+					}
+				}
+				else
+				{
+					if (SelectedSHN.Type == SHN.Type.STRING_UTF16)
+					{
+						foreach (String Row in Rows)
+						{
+							if (Row.StartsWith("\t"))
+							{
+								String TRow = Row.TrimStart('\t');
+								SelectedSHN.Table.Rows.Add(TRow.Split('\t'));
+
+								try
+								{
+									// Each string column is decoded on its own; a cell that does
+									// not parse as hex keeps its raw text instead of ending the
+									// paste.
+									SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[226].Value = HexToString(SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[226].Value.ToString());
+								}
+								catch
+								{
+								}
+
+								try
+								{
+									SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[227].Value = HexToString(SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[227].Value.ToString());
+								}
+								catch
+								{
+								}
+
+								try
+								{
+									SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[228].Value = HexToString(SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[228].Value.ToString());
+								}
+								catch
+								{
+								}
+
+								SetSHNRowCount(SHN_Grid.Rows.Count);
+							}
+						}
+					}
+					else
+					{
+						foreach (String Row in Rows)
+						{
+							if (Row.StartsWith("\t"))
+							{
+								String TRow = Row.TrimStart('\t');
+								// A UTF-8 row needs two fields: a decimal ID and the
+								// space-separated hex text made by the copy above; a bad value
+								// throws out of the handler.
+								int ID = Convert.ToInt32(TRow.Split('\t')[0]);
+								String Hex = TRow.Split('\t')[1];
+								String Text = "";
+
+								foreach (String HexValue in Hex.Split(' '))
+								{
+									Text = Text + Convert.ToChar(int.Parse(HexValue, System.Globalization.NumberStyles.HexNumber)).ToString();
+								}
+
+								SelectedSHN.Table.Rows.Add(ID, Text);
+								SetSHNRowCount(SHN_Grid.Rows.Count);
+							}
+						}
+					}
+				}
+			}
+
+			// Check if the user pressed Ctrl + V and if so, paste data from the clipboard.
+			else if (Args.Control && Args.KeyCode == Keys.V)
+			{
+				String ClipboardSource = Clipboard.GetText();
+
+				// If the clipboard text is a single cell, then perform a single cell overwrite on all selected cells.
+				if (!ClipboardSource.Contains('\n') && !Clipboard.GetText().Contains('\t'))
+				{
+					if (SelectedSHN.Type != SHN.Type.STRING_UTF8)
+					{
+						foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+						{
+							Index.Value = ClipboardSource;
+						}
+					}
+					else
+					{
+						// For UTF-8 tables column 1 stores text, so the pasted value is read as
+						// hex and decoded before writing; column 0 takes it as is.
+						if (SelectedSHN.Type == SHN.Type.STRING_UTF8 && SHN_Grid.SelectedCells[0].ColumnIndex == 1)
+						{
+							String Text = ClipboardSource;
+							String PlainText = "";
+
+							foreach (String Hex in Text.Split(' '))
+							{
+								PlainText = PlainText + Convert.ToChar(int.Parse(Hex, System.Globalization.NumberStyles.HexNumber)).ToString();
+							}
+
+							foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+							{
+								Index.Value = PlainText;
+							}
+						}
+						else
+						{
+							if (SelectedSHN.Type == SHN.Type.STRING_UTF8 && SHN_Grid.SelectedCells[0].ColumnIndex == 0)
+							{
+								foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+								{
+									Index.Value = ClipboardSource;
+								}
+							}
+						}
+					}
+				}
+
+				// Check if if the clipboard data starts with a tab as this specifies a new row, so a new row should be inserted instead of replacing the current.
+				else if (ClipboardSource.StartsWith("\t"))
+				{
+					// Check if the user has selected anything.
+					if (SHN_Grid.SelectedRows.Count == 0)
+					{
+						SetInformation(Color.Red, "Please select a starting row.");
+					}
+
+					// Check if the user tried to paste multiple rows in charge of only a single row value.
+					else if (SHN_Grid.SelectedRows.Count != 1 && ClipboardSource.Split('\n').Count() > 1)
+					{
+						SetInformation(Color.Red, "Please select only the starting row to paste to.");
+					}
+
+					// The user has selected a starting row to copy to, so perform the operation to again, paste multiple.
+					else
+					{
+						String[] Values = ClipboardSource.Split('\n');
+						int Index = SHN_Grid.SelectedRows[0].Index;
+
+						// If theres a multiple row paste, perform a different copying method.
+						if (Values.Count() > 1)
+						{
+							foreach (String Value in Values)
+							{
+								if (Value != String.Empty)
+								{
+									String Row = Value.TrimStart('\t');
+
+									if (SelectedSHN.Type != SHN.Type.STRING_UTF8)
+									{
+										// SetValues fills cells from the left in order, so the
+										// pasted row has to follow this table's column order.
+										SHN_Grid.Rows[Index].SetValues(Row.Split('\t'));
+									}
+									else
+									{
+										String[] HexParts = Row.Split('\t');
+										int ID = Convert.ToInt32(HexParts[0]);
+										String Hex = HexParts[1];
+										String PlainText = "";
+
+										foreach (String Value1 in Hex.Split(' '))
+										{
+											PlainText = PlainText + Convert.ToChar(int.Parse(Value1, System.Globalization.NumberStyles.HexNumber)).ToString();
+										}
+
+										SHN_Grid.Rows[Index].SetValues(ID, PlainText);
+									}
+
+									// Rows hidden by a filter are skipped so the pasted rows land
+									// only on visible rows; if none remain, Index points past the
+									// end and the next write throws.
+									Index++;
+
+									// Skip the next values until we've found one that is visible.
+									for (int Count = Index; Count < SHN_Grid.Rows.Count; Count++)
+									{
+										if (SHN_Grid.Rows[Count].Visible)
+										{
+											Index = Count;
+											break;
+										}
+									}
+								}
+							}
+						}
+
+						// Otherwise paste the single row into every selected row.
+						else if (Values.Count() == 1)
+						{
+							if (SelectedSHN.Type != SHN.Type.STRING_UTF8)
+							{
+								foreach (DataGridViewRow Row in SHN_Grid.SelectedRows)
+								{
+									String Value = Values[0].TrimStart('\t');
+									Row.SetValues(Value.Split('\t'));
+								}
+							}
+							else
+							{
+								foreach (DataGridViewRow Row in SHN_Grid.SelectedRows)
+								{
+									String Value = Values[0].TrimStart('\t');
+									String[] HexParts = Value.Split('\t');
+									int ID = Convert.ToInt32(HexParts[0]);
+									String Hex = HexParts[1];
+									String PlainText = "";
+
+									foreach (String TValue in Hex.Split(' '))
+									{
+										PlainText = PlainText + Convert.ToChar(int.Parse(TValue, System.Globalization.NumberStyles.HexNumber)).ToString();
+									}
+
+									Row.SetValues(ID, PlainText);
+								}
+							}
+						}
+
+						// But if theres no data there, tell the user the clipboard data is invalid.
+						else
+						{
+							SetInformation(Color.Red, "Invalid clipboard data.");
+						}
+					}
+				}
+
+				// The user is pasting data that is not a row, but a grid or a column copy.
+				else
+				{
+					// Check if the user has selected anything.
+					if (SHN_Grid.SelectedCells.Count == 0)
+					{
+						SetInformation(Color.Red, "Please select a starting cell.");
+					}
+
+					// The user has selected a starting cell to copy to, so perform the operation to again, paste multiple.
+					else
+					{
+						int index = -1;
+						int ColumnCount = 0;
+
+						// Counts the visible selected cells that share the first cell's column; if
+						// all of them do, the selection is a single column.
+						foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(IsVisible => IsVisible.Visible == true))
+						{
+							if (index == -1)
+							{
+								index = Cell.ColumnIndex;
+								ColumnCount++;
+							}
+							else if (Cell.ColumnIndex == index)
+								ColumnCount++;
+						}
+
+						// The user has selected a full column, so perform a column based paste.
+						if (ColumnCount == SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(IsVisible => IsVisible.Visible == true).Count() && SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(IsVisible => IsVisible.Visible == true).Count() != 1)
+						{
+							// Store the column index of all selected columns.
+							int ColumnIndex = SHN_Grid.SelectedCells[0].ColumnIndex;
+
+							foreach (DataGridViewCell Index in SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(IsVisible => IsVisible.Visible == true))
+							{
+								// Seperate the clipboard data up, to add to each cell.
+								String[] Row = ClipboardSource.Split('\t');
+
+								// The same tab-split clipboard line is written across each
+								// selected cell's row, starting at the column of SelectedCells[0];
+								// a line longer than the columns that remain throws.
+								for (int i = 0, x = ColumnIndex; x < ColumnIndex + Row.Count(); x++)
+								{
+									SHN_Grid.Rows[Index.RowIndex].Cells[x].Value = Row[i].Trim();
+									i++;
+								}
+							}
+						}
+
+						// Otherwise handle a column or multiple range paste.
+						else if (SHN_Grid.SelectedCells.Count != 1)
+						{
+							SetInformation(Color.Red, "Please select only the starting cell to paste to.");
+						}
+
+						// Multiple columns were found, so perform normal column paste.
+						else
+						{
+							if (ClipboardSource.Contains('\t'))
+							{
+								String[] Rows = ClipboardSource.Split('\n');
+
+								// Seperate the clipboard by rows.
+								int index1 = SHN_Grid.SelectedCells[0].RowIndex;
+
+								// Seperate each row by cells and start again, starting with the first row but on the next column.
+								foreach (String Row in Rows)
+								{
+									if (Row != String.Empty)
+									{
+										String[] Cells = Row.Split('\t');
+
+										// For UTF-8 tables nothing is written here, but x still
+										// runs to the end of the line.
+										for (int i = 0, x = SHN_Grid.SelectedCells[0].ColumnIndex; x < SHN_Grid.SelectedCells[0].ColumnIndex + Row.Split('\t').Count(); x++)
+										{
+											if (SelectedSHN.Type != SHN.Type.STRING_UTF8)
+											{
+												SHN_Grid.Rows[index1].Cells[x].Value = Cells[i].Trim();
+												i++;
+											}
+										}
+
+										index1++;
+
+										// Skip the next values until we've found one that is visible.
+										for (int Count = index1; Count < SHN_Grid.Rows.Count; Count++)
+										{
+											if (SHN_Grid.Rows[Count].Visible)
+											{
+												index1 = Count;
+												break;
+											}
+										}
+									}
+								}
+							}
+
+							// Single column in the clipboard, so just loop through and set.
+							else
+							{
+								String[] Rows = ClipboardSource.Split('\n');
+
+								// Seperate the clipboard by rows.
+								int index1 = SHN_Grid.SelectedCells[0].RowIndex;
+
+								// Seperate each row by cells and start again, starting with the first row but on the next column.
+								foreach (String Row in Rows)
+								{
+									if (Row != String.Empty)
+									{
+										// A hidden row does not advance index1, so the following
+										// clipboard lines are applied again to that same hidden
+										// row and never written; only visible rows take values.
+										if (SHN_Grid.Rows[index1].Visible)
+										{
+											SHN_Grid.Rows[index1].Cells[SHN_Grid.SelectedCells[0].ColumnIndex].Value = Row.Trim();
+											index1++;
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+
+		// Convert a 16 byte string into a hex format.
+		String HexOfString(String CellValue)
+		{
+			String Hex = "";
+
+			foreach (Char Index in CellValue.ToCharArray())
+			{
+				int Value = Convert.ToInt32(Index);
+				// Uses the same space-separated uppercase hex form as the UTF-8 copy, so
+				// HexToString can read it back.
+				Hex = Hex + String.Format("{0:X} ", Value);
+			}
+
+			return (Hex.TrimEnd(' '));
+		}
+
+		// Convert a hex value to plain text.
+		String HexToString(String HexValues)
+		{
+			String Text = "";
+
+			foreach (String Hex in HexValues.Split(' '))
+			{
+				// Each token must be a hex number; an empty string or a double space gives an
+				// empty token, and int.Parse throws, which the UTF-16 paste swallows.
+				Text = Text + Convert.ToChar(int.Parse(Hex, System.Globalization.NumberStyles.HexNumber)).ToString();
+			}
+
+			return (Text);
+		}
+
+		/// <summary>
+		/// Convert hex to byte array
+		/// </summary>
+		/// <param name="Hex">Hex string</param>
+		/// <returns>byte array</returns>
+		public byte[] FromHex(String Hex)
+		{
+			Hex = Hex.Replace("-", "");
+			// Two hex digits per byte, with dashes dropped, so "0A-FF" gives { 0x0A, 0xFF }; an
+			// odd trailing digit is dropped.
+			byte[] Array = new byte[Hex.Length / 2];
+
+			for (int Count = 0; Count < Array.Length; Count++)
+			{
+				Array[Count] = Convert.ToByte(Hex.Substring(Count * 2, 2), 16);
+			}
+
+			return (Array);
+		}
+
+		// The event associated with when a user double clicks a cell on the grid.
+		void SHN_Grid_CellDoubleClick(object Sender, DataGridViewCellEventArgs Args)
+		{
+			if (SelectedSHN.Table.DefaultView.RowFilter != String.Empty)
+			{
+				if (SHN_Grid.SelectedRows.Count == 1)
+				{
+					String RowValues = "";
+
+					// A row is matched by joining all its cell texts, so another row with the same
+					// values will also be selected and scrolled to.
+					foreach (DataGridViewCell Index in SHN_Grid.Rows[Args.RowIndex].Cells)
+					{
+						RowValues = RowValues + Index.Value.ToString();
+					}
+
+					// Clearing the filter shows every row, so the double-clicked row is then found
+					// again in the full table.
+					SelectedSHN.Table.DefaultView.RowFilter = String.Empty;
+
+					foreach (DataGridViewRow Index in SHN_Grid.Rows)
+					{
+						String RowValues2 = "";
+
+						foreach (DataGridViewCell Index1 in Index.Cells)
+						{
+							RowValues2 = RowValues2 + Index1.Value.ToString();
+						}
+
+						if (RowValues == RowValues2)
+						{
+							Index.Selected = true;
+							SHN_Grid.FirstDisplayedScrollingRowIndex = Index.Index;
+						}
+					}
+				}
+			}
+		}
+
+		// The event associated when a cell value changes on the S-Grid.
+		void SHN_SGrid_CellValueChanged(object Sender, DataGridViewCellEventArgs Args)
+		{
+			if (SHNSGridTrigger)
+			{
+			}
+			else
+			{
+				int ColumnIndex = Convert.ToInt32(SHN_SGrid.Rows[Args.RowIndex].Cells[0].Value);
+				String CellValue = Convert.ToString(SHN_SGrid.Rows[Args.RowIndex].Cells[2].Value);
+				// The grid may turn the text into the column's data type or reject it.
+				SHN_Grid.Rows[SHNSGridRowIndex].Cells[ColumnIndex].Value = CellValue;
+
+				// If the stored value is not the same object as the text that was written, the
+				// converted value is written back to the S-Grid under SHNSGridTrigger so this
+				// handler does not run again.
+				if (SHN_Grid.Rows[SHNSGridRowIndex].Cells[ColumnIndex].Value != CellValue)
+				{
+					SHNSGridTrigger = true;
+					SHN_SGrid.Rows[Args.RowIndex].Cells[2].Value = SHN_Grid.Rows[SHNSGridRowIndex].Cells[ColumnIndex].Value;
+					SHNSGridTrigger = false;
+				}
+			}
+		}
+
+		// Method for sorting columns on the S-Grid.
+		void SHN_SGrid_ColumnHeaderMouseClick(object Sender, DataGridViewCellMouseEventArgs Args)
+		{
+			if (SHN_SGrid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection == SortOrder.None)
+			{
+				SHN_SGrid.Sort(SHN_SGrid.Columns[Args.ColumnIndex], ListSortDirection.Ascending);
+				SHN_SGrid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection = SortOrder.Ascending;
+			}
+			else
+			{
+				if (SHN_SGrid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection == SortOrder.Ascending)
+				{
+					SHN_SGrid.Sort(SHN_SGrid.Columns[Args.ColumnIndex], ListSortDirection.Descending);
+					SHN_SGrid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection = SortOrder.Descending;
+				}
+				else
+				{
+					// Clearing the DataView sort sets the rows back to their table order, which
+					// the grid's Sort call does not do.
+					SGridTable.DefaultView.Sort = String.Empty;
+					SHN_SGrid.Columns[Args.ColumnIndex].HeaderCell.SortGlyphDirection = SortOrder.None;
+				}
+			}
+		}
+
+		#endregion
+
+		#region TXT
+
+		// Event associated with when something is dragged onto the ST grid.
+		void ST_Grid_DragEnter(object Sender, DragEventArgs Args)
+		{
+			Args.Effect = DragDropEffects.Move;
+		}
+
+		// Event associated with when something is dropped onto the ST grid.
+		void ST_Grid_DragDrop(object Sender, DragEventArgs Args)
+		{
+			if (Args.Data.GetDataPresent(DataFormats.FileDrop))
+			{
+				String[] Files = (String[]) Args.Data.GetData(DataFormats.FileDrop);
+
+				foreach (String File in Files)
+				{
+					// The check on the extension is case-sensitive, so ".TXT" is turned down.
+					if (File.EndsWith(".txt"))
+					{
+						OpenST(File);
+					}
+					else
+					{
+						SetInformation(Color.Red, String.Format("{0} cannot be opened. Allowed drop types: TXT.", Path.GetFileName(File)));
+					}
+				}
+			}
+			else
+			{
+				SetInformation(Color.Red, "Invalid object was dropped onto the grid.");
+			}
+		}
+
+		// Event associated with when a cell value on the ST grid has changed.
+		private void ST_Grid_CellValueChanged(object Sender, DataGridViewCellEventArgs Args)
+		{
+			// Changed cells are marked orange; this overwrites any highlight colour the cell had.
+			ST_Grid.Rows[Args.RowIndex].Cells[Args.ColumnIndex].Style.BackColor = Color.Orange;
+		}
+
+		// Highlights a row or cell on the ST grid.
+		private void ST_Grid_CellMouseDoubleClick(object Sender, DataGridViewCellMouseEventArgs Args)
+		{
+			// Check if the highlight button is pressed and a row is selected.
+			if (ST_Grid.SelectedRows.Count >= 1 && Args.Button == MouseButtons.Right)
+			{
+				int RowCount = 0;
+
+				foreach (DataGridViewRow Index in ST_Grid.SelectedRows)
+				{
+					foreach (DataGridViewCell Index1 in Index.Cells)
+					{
+						if (Index1.Style.BackColor == Color.LightSeaGreen)
+						{
+							RowCount++;
+							break;
+						}
+					}
+				}
+
+				foreach (DataGridViewRow Index in ST_Grid.SelectedRows)
+				{
+					foreach (DataGridViewCell Index1 in Index.Cells)
+					{
+						// Highlights are cleared only when every selected row already has one;
+						// otherwise every cell in every selected row is highlighted.
+						if (Index1.Style.BackColor == Color.LightSeaGreen && RowCount == ST_Grid.SelectedRows.Count)
+						{
+							Index1.Style.BackColor = Color.White;
+						}
+						else
+						{
+							Index1.Style.BackColor = Color.LightSeaGreen;
+						}
+					}
+				}
+			}
+
+			// Check if the highlight button is pressed and a cell is selected.
+			else if (ST_Grid.SelectedCells.Count >= 1 && Args.Button == MouseButtons.Right)
+			{
+				int CellCount = 0;
+
+				foreach (DataGridViewCell Index in ST_Grid.SelectedCells)
+				{
+					if (Index.Style.BackColor == Color.LightSeaGreen)
+					{
+						CellCount++;
+					}
+				}
+
+				foreach (DataGridViewCell Index in ST_Grid.SelectedCells)
+				{
+					// As with rows, highlights come off only when every selected cell is already
+					// highlighted.
+					if (Index.Style.BackColor == Color.LightSeaGreen && CellCount == ST_Grid.SelectedCells.Count)
+					{
+						Index.Style.BackColor = Color.White;
+					}
+					else
+					{
+						Index.Style.BackColor = Color.LightSeaGreen;
+					}
+				}
+			}
+		}
+
+		#endregion
+	}
+}

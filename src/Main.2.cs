@@ -193,10 +193,7 @@ namespace WellaVo
 
         private void SetSHNColumnCount(int Count) { SHN_Columns.Text = string.Format("Column Count: {0}", Count); }
 
-        /// <summary>
-        /// The label shows one less than the count passed in.
-        /// </summary>
-        private void SetSHNRowCount(int Count) { SHN_Rows.Text = string.Format("Row Count: {0}", Count - 1); }
+        private void SetSHNRowCount(int Count) { SHN_Rows.Text = string.Format("Row Count: {0}", Count); }
         #endregion
 
         #region File Options
@@ -272,9 +269,15 @@ namespace WellaVo
              */
             if (OpenSHNsArray.Count == 0) { SetInformation(Color.Red, "No SHN file is currently open."); return; }
             string File = "";
-            // Each file is written to its own LoadPath. The status text lists every name followed
-            // by ", ", for example "a.shn, b.shn, have been saved."
-            foreach (SHNFile SHN in OpenSHNsArray.Values) { SHN.Write(SHN.LoadPath); File += string.Format("{0}, ", Path.GetFileName(SHN.LoadPath)); }
+            // Each file is written to its own LoadPath, quest tables with their own writer as in
+            // SHN_Save_Click. The status text lists every name followed by ", ", for example
+            // "a.shn, b.shn, have been saved."
+            foreach (SHNFile SHN in OpenSHNsArray.Values)
+            {
+                if (SHN.Type != SHNType.Quest) { SHN.Write(SHN.LoadPath); }
+                else { SHN.WriteQuest(SHN.LoadPath); }
+                File += string.Format("{0}, ", Path.GetFileName(SHN.LoadPath));
+            }
             File += "have been saved.";
             Information.Text = File;
         }

@@ -103,9 +103,8 @@ namespace WellaVo
                     // Counts the missing lines. After a clean run with no misses the list is
                     // empty, so this reads 0.
                     SHNFWT_Missing.Text = String.Format("Missing: {0} rows.", SHNFWT_MT.Lines.Count());
-                    // Shows the number of lines asked for, not the number of rows the grid
-                    // actually shows.
-                    SHNFWT_Filtered.Text = String.Format("Showing: {0} rows.", SHNFWT_Lines.Lines.Count());
+                    // Shows the number of rows the grid actually shows.
+                    SHNFWT_Filtered.Text = String.Format("Showing: {0} rows.", VisibleRows.Count());
                 }
 
                 catch (Exception)
@@ -478,9 +477,10 @@ namespace WellaVo
             //Set the highest level to search for.
             switch (SHNQME_Increase.SelectedIndex)
             {
-                // Index 0 maps to level 0, 1 to 2, and 2 to 4. Any other index keeps 0.
+                // Index 0 maps to level 0, 1 to 1, and 2 to 4, as the list reads. Any other index
+                // keeps 0.
                 case 0: Highest = 0; break;
-                case 1: Highest = 2; break;
+                case 1: Highest = 1; break;
                 case 2: Highest = 4; break;
             }
 

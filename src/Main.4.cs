@@ -488,9 +488,8 @@ namespace WellaVo
 
                         try
                         {
-                            // Under header 6 the mob columns are listed slot by slot as 23, 30,
-                            // 47, 44, 51. They share no common step, so each slot's column has to
-                            // be changed on its own.
+                            // Under header 6, mob slot n is keyed by grid column 23 + 7n: 23,
+                            // 30, 37, 44, 51.
                             Mv0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[23].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
@@ -509,7 +508,7 @@ namespace WellaVo
 
                         try
                         {
-                            Mv2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[47].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mv2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[37].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -662,9 +661,8 @@ namespace WellaVo
 
                         try
                         {
-                            // Under header 6 the reward columns run 170, 176, 182, then 186 and on
-                            // in steps of 6 up to 234 for slot 11. They are not one evenly spaced
-                            // series from the start.
+                            // Under header 6, reward slot n is keyed by grid column 170 + 6n, for
+                            // n from 0 to 11; slot 11 reads column 236.
                             Rn0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[170].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
@@ -692,7 +690,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[186].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[188].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -701,7 +699,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[192].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[194].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -710,7 +708,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[198].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[200].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -719,7 +717,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[204].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[206].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -728,7 +726,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[210].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[212].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -737,7 +735,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[216].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[218].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -746,7 +744,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[222].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[224].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -755,7 +753,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[228].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[230].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
@@ -764,7 +762,7 @@ namespace WellaVo
 
                         try
                         {
-                            Rn11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[234].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Rn11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[236].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {

@@ -113,7 +113,7 @@ namespace WellaVo
 				// For SETITEM rows, cell 3 names the icon sheet and cell 2 is the index within it;
 				// cells 5/4 are the preferred grade sheet and index, with cells 7/6 as the
 				// fallback.
-				if (SelectedSHN.Type == SHN.Type.SETITEM && SHNIVIconPath != String.Empty)
+				if (SelectedSHN.Type == SHNType.SETITEM && SHNIVIconPath != String.Empty)
 				{
 					Dictionary<int, Bitmap> ItemIcons;
 					Dictionary<int, Bitmap> ItemGrades = null;
@@ -215,7 +215,7 @@ namespace WellaVo
 			else if (Args.Control && Args.KeyCode == Keys.C)
 			{
 				// Make sure this is not a TXT file.
-				if ((SelectedSHN.Type != SHN.Type.STRING_UTF16) && (SelectedSHN.Type != SHN.Type.STRING_UTF8))
+				if ((SelectedSHN.Type != SHNType.STRING_UTF16) && (SelectedSHN.Type != SHNType.STRING_UTF8))
 				{
 					SHN_Grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithAutoHeaderText;
 					Clipboard.SetDataObject(SHN_Grid.GetClipboardContent());
@@ -223,7 +223,7 @@ namespace WellaVo
 				}
 				else
 				{
-					if (SelectedSHN.Type == SHN.Type.STRING_UTF16)
+					if (SelectedSHN.Type == SHNType.STRING_UTF16)
 					{
 						SHN_Grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.Disable;
 						String Text = "";
@@ -325,6 +325,8 @@ namespace WellaVo
 						Clipboard.SetDataObject(Text.TrimEnd('\n'));
 					}
 				}
+
+				CB_Text.Text = Clipboard.GetText();
 			}
 
 			// Check if the user pressed delete and if so, delete the selected rows.
@@ -359,7 +361,7 @@ namespace WellaVo
 
 				String[] Rows = Clipboard.GetText().Split('\n');
 
-				if ((SelectedSHN.Type != SHN.Type.STRING_UTF16) && (SelectedSHN.Type != SHN.Type.STRING_UTF8))
+				if ((SelectedSHN.Type != SHNType.STRING_UTF16) && (SelectedSHN.Type != SHNType.STRING_UTF8))
 				{
 					foreach (String Row in Rows)
 					{
@@ -373,7 +375,7 @@ namespace WellaVo
 				}
 				else
 				{
-					if (SelectedSHN.Type == SHN.Type.STRING_UTF16)
+					if (SelectedSHN.Type == SHNType.STRING_UTF16)
 					{
 						foreach (String Row in Rows)
 						{
@@ -448,7 +450,7 @@ namespace WellaVo
 				// If the clipboard text is a single cell, then perform a single cell overwrite on all selected cells.
 				if (!ClipboardSource.Contains('\n') && !Clipboard.GetText().Contains('\t'))
 				{
-					if (SelectedSHN.Type != SHN.Type.STRING_UTF8)
+					if (SelectedSHN.Type != SHNType.STRING_UTF8)
 					{
 						foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
 						{
@@ -459,7 +461,7 @@ namespace WellaVo
 					{
 						// For UTF-8 tables column 1 stores text, so the pasted value is read as
 						// hex and decoded before writing; column 0 takes it as is.
-						if (SelectedSHN.Type == SHN.Type.STRING_UTF8 && SHN_Grid.SelectedCells[0].ColumnIndex == 1)
+						if (SelectedSHN.Type == SHNType.STRING_UTF8 && SHN_Grid.SelectedCells[0].ColumnIndex == 1)
 						{
 							String Text = ClipboardSource;
 							String PlainText = "";
@@ -476,7 +478,7 @@ namespace WellaVo
 						}
 						else
 						{
-							if (SelectedSHN.Type == SHN.Type.STRING_UTF8 && SHN_Grid.SelectedCells[0].ColumnIndex == 0)
+							if (SelectedSHN.Type == SHNType.STRING_UTF8 && SHN_Grid.SelectedCells[0].ColumnIndex == 0)
 							{
 								foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
 								{
@@ -517,7 +519,7 @@ namespace WellaVo
 								{
 									String Row = Value.TrimStart('\t');
 
-									if (SelectedSHN.Type != SHN.Type.STRING_UTF8)
+									if (SelectedSHN.Type != SHNType.STRING_UTF8)
 									{
 										// SetValues fills cells from the left in order, so the
 										// pasted row has to follow this table's column order.
@@ -559,7 +561,7 @@ namespace WellaVo
 						// Otherwise paste the single row into every selected row.
 						else if (Values.Count() == 1)
 						{
-							if (SelectedSHN.Type != SHN.Type.STRING_UTF8)
+							if (SelectedSHN.Type != SHNType.STRING_UTF8)
 							{
 								foreach (DataGridViewRow Row in SHN_Grid.SelectedRows)
 								{
@@ -672,7 +674,7 @@ namespace WellaVo
 										// runs to the end of the line.
 										for (int i = 0, x = SHN_Grid.SelectedCells[0].ColumnIndex; x < SHN_Grid.SelectedCells[0].ColumnIndex + Row.Split('\t').Count(); x++)
 										{
-											if (SelectedSHN.Type != SHN.Type.STRING_UTF8)
+											if (SelectedSHN.Type != SHNType.STRING_UTF8)
 											{
 												SHN_Grid.Rows[index1].Cells[x].Value = Cells[i].Trim();
 												i++;
@@ -907,15 +909,17 @@ namespace WellaVo
 			ST_Grid.Rows[Args.RowIndex].Cells[Args.ColumnIndex].Style.BackColor = Color.Orange;
 		}
 
-		// Highlights a row or cell on the ST grid.
+		// Highlights a row or cell on the grid that sent the event (ST grid or SHN grid).
 		private void ST_Grid_CellMouseDoubleClick(object Sender, DataGridViewCellMouseEventArgs Args)
 		{
+			DataGridView Grid = (DataGridView) Sender;
+
 			// Check if the highlight button is pressed and a row is selected.
-			if (ST_Grid.SelectedRows.Count >= 1 && Args.Button == MouseButtons.Right)
+			if (Grid.SelectedRows.Count >= 1 && Args.Button == MouseButtons.Right)
 			{
 				int RowCount = 0;
 
-				foreach (DataGridViewRow Index in ST_Grid.SelectedRows)
+				foreach (DataGridViewRow Index in Grid.SelectedRows)
 				{
 					foreach (DataGridViewCell Index1 in Index.Cells)
 					{
@@ -927,13 +931,13 @@ namespace WellaVo
 					}
 				}
 
-				foreach (DataGridViewRow Index in ST_Grid.SelectedRows)
+				foreach (DataGridViewRow Index in Grid.SelectedRows)
 				{
 					foreach (DataGridViewCell Index1 in Index.Cells)
 					{
 						// Highlights are cleared only when every selected row already has one;
 						// otherwise every cell in every selected row is highlighted.
-						if (Index1.Style.BackColor == Color.LightSeaGreen && RowCount == ST_Grid.SelectedRows.Count)
+						if (Index1.Style.BackColor == Color.LightSeaGreen && RowCount == Grid.SelectedRows.Count)
 						{
 							Index1.Style.BackColor = Color.White;
 						}
@@ -946,11 +950,11 @@ namespace WellaVo
 			}
 
 			// Check if the highlight button is pressed and a cell is selected.
-			else if (ST_Grid.SelectedCells.Count >= 1 && Args.Button == MouseButtons.Right)
+			else if (Grid.SelectedCells.Count >= 1 && Args.Button == MouseButtons.Right)
 			{
 				int CellCount = 0;
 
-				foreach (DataGridViewCell Index in ST_Grid.SelectedCells)
+				foreach (DataGridViewCell Index in Grid.SelectedCells)
 				{
 					if (Index.Style.BackColor == Color.LightSeaGreen)
 					{
@@ -958,11 +962,11 @@ namespace WellaVo
 					}
 				}
 
-				foreach (DataGridViewCell Index in ST_Grid.SelectedCells)
+				foreach (DataGridViewCell Index in Grid.SelectedCells)
 				{
 					// As with rows, highlights come off only when every selected cell is already
 					// highlighted.
-					if (Index.Style.BackColor == Color.LightSeaGreen && CellCount == ST_Grid.SelectedCells.Count)
+					if (Index.Style.BackColor == Color.LightSeaGreen && CellCount == Grid.SelectedCells.Count)
 					{
 						Index.Style.BackColor = Color.White;
 					}

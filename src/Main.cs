@@ -436,8 +436,8 @@ namespace WellaVo
                         {
                             try
                             {
-                                // Header 6 layout: the mob ids sit in columns 23, 30, 47, 44 and
-                                // 51, in that order.
+                                // Header 6 layout: the mob ids sit every seventh column from 23
+                                // to 51.
                                 Mob0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[23].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
@@ -454,7 +454,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[47].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[37].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -714,8 +714,8 @@ namespace WellaVo
                             try
                             {
                                 // Header 6: Item k is read from column 58 + 4k, so Item 9 is
-                                // column 94. Rewards start at column 170, and the list of reward
-                                // columns must stay in step with the Reward0-11 order.
+                                // column 94. Reward k is read from column 170 + 6k, so Reward 11
+                                // is column 236.
                                 Item0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[58].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
@@ -820,7 +820,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[186].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[188].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -828,7 +828,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[192].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[194].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -836,7 +836,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[198].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[200].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -844,7 +844,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[204].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[206].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -852,7 +852,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[210].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[212].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -860,7 +860,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[216].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[218].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -868,7 +868,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[222].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[224].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -876,7 +876,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[228].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[230].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -884,7 +884,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[234].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[236].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {

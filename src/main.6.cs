@@ -144,6 +144,8 @@ namespace WellaVo
                 ST_Grid.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithAutoHeaderText;
                 Clipboard.SetDataObject(ST_Grid.GetClipboardContent());
                 SetInformation(Color.Green, String.Format("Copied: {0} Rows. {1} Cells.", ST_Grid.SelectedRows.Count, ST_Grid.SelectedCells.Count));
+
+                CB_Text.Text = Clipboard.GetText();
             }
             else if (Args.KeyCode == Keys.Delete)
             {
@@ -419,23 +421,5 @@ namespace WellaVo
         {
 
         }
-
-        #region Windows Forms Designer generated code
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            // Components may be null when the form has no designer components.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        #endregion
     }
 }

@@ -25,6 +25,8 @@ namespace WellaVo
              * This event updates the filter's textbox and grid if a user selects a different loaded file on the OpenShineTables listbox.
              */
 
+            // As with OpenSHNs, Mono raises this before a closed file's item leaves the list.
+            if (OpenShineTables.Items.Count > OpenSTArray.Count) { return; }
             if (OpenShineTables.Items.Count >= 1) 
             {
                 // After a close, the list jumps back to its first entry and the closing flag is
@@ -223,6 +225,9 @@ namespace WellaVo
             // removal.
             this.SHNIsClosing = true;
             OpenSHNs.Items.Remove(OpenSHNs.SelectedItem);
+            // Where the list raised its selection change before the removal, the flag is still
+            // raised, so the change is handled now.
+            if (this.SHNIsClosing) { OpenSHNs_SelectedIndexChanged(null, null); }
         }
 
         private void SHN_Save_Click(object Sender, EventArgs Args)

@@ -335,12 +335,14 @@ namespace WellaVo
 				int Count = 0;
 
 				// SetSHNRowCount is called after each removal so the displayed count follows the
-				// grid; the new-entry row is skipped because it cannot be removed.
+				// grid; the new-entry row is skipped because it cannot be removed. The row is deleted
+				// through its bound DataRowView, so the table loses it on Mono too, where removing a
+				// bound grid row leaves the table as it was.
 				foreach (DataGridViewRow Index in SHN_Grid.SelectedRows)
 				{
 					if (!Index.IsNewRow)
 					{
-						SHN_Grid.Rows.Remove(Index);
+						((DataRowView) Index.DataBoundItem).Delete();
 						SetSHNRowCount(SHN_Grid.Rows.Count);
 						Count++;
 					}

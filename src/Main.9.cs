@@ -67,6 +67,7 @@ namespace WellaVo
             OpenSTArray.Remove(SelectedSTID);
             this.STIsClosing = true;
             OpenShineTables.Items.Remove(OpenShineTables.SelectedItem);
+            if (this.STIsClosing) { OpenShineTables_SelectedIndexChanged(null, null); }
         }
 
         private void ST_Save_Click(object Sender, EventArgs Args)

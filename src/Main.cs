@@ -29,6 +29,9 @@ namespace WellaVo
         /// </summary>
         private void OpenSHNs_SelectedIndexChanged(object Sender, EventArgs Args)
         {
+            // Mono raises this before a closed table's item leaves the list; SHN_Close_Click runs
+            // it again once the item is gone.
+            if (OpenSHNs.Items.Count > OpenSHNsArray.Count) { return; }
             if (OpenSHNs.Items.Count >= 1)
             {
                 // After a table is closed, the list is forced back to its first entry, and the

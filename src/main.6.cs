@@ -155,10 +155,10 @@ namespace WellaVo
                 foreach (DataGridViewRow RT in ST_Grid.SelectedRows)
                 {
                     // The grid's placeholder new row cannot be removed, so it is skipped and not
-                    // counted.
+                    // counted. The bound row is deleted from the table, as in SHN_Grid_KeyDown.
                     if (!RT.IsNewRow)
                     {
-                        ST_Grid.Rows.Remove(RT);
+                        ((System.Data.DataRowView)RT.DataBoundItem).Delete();
                         SetSTRowCount(ST_Grid.Rows.Count);
                         deletedRows++;
                     }

@@ -1,0 +1,262 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using SHN;
+using Xunit;
+
+namespace WellaVo.Tests
+{
+    public class SHNEditorTests
+    {
+        private static Main Open(string Folder)
+        {
+            Main Form = Shared.Start();
+            Form.Call("OpenSHN", Shared.Items(Folder));
+            return Form;
+        }
+
+        private static DataGridView Grid(Main Form) { return Form.Get<DataGridView>("SHN_Grid"); }
+
+        private static string[] Column(Main Form, int Index)
+        {
+            return Grid(Form).Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible).Select(Row => Convert.ToString(Row.Cells[Index].Value)).ToArray();
+        }
+
+        [Fact]
+        public void SwitchingTablesRestoresFilterAndVisibleColumns()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Open(Folder);
+            Form.Get<ComboBox>("SHNFilter_In").SelectedItem = "InxName";
+            Form.Get<TextBox>("SHNFilter_Text").Text = "Sw";
+            Form.Get<CheckedListBox>("SHNVC_CB").SetItemChecked(2, false);
+            Form.Call("OpenSHN", Shared.Items(Folder, "Other.shn"));
+            Assert.Equal("", Form.Get<TextBox>("SHNFilter_Text").Text);
+            Assert.True(Grid(Form).Columns[2].Visible);
+
+            Form.Get<ListBox>("OpenSHNs").SelectedIndex = 0;
+            Assert.Equal("Sw", Form.Get<TextBox>("SHNFilter_Text").Text);
+            Assert.False(Grid(Form).Columns[2].Visible);
+            Assert.Equal(new[] { "Sword" }, Column(Form, 1));
+        }
+
+        [Theory]
+        [InlineData("SHNFilter_SW", "Sh", "Shield")]
+        [InlineData("SHNFilter_EW", "ow", "Bow")]
+        [InlineData("SHNFilter_C", "o", "Sword,Bow")]
+        [InlineData("SHNFilter_E", "Bow", "Bow")]
+        public void FilterModes(string Mode, string Text, string Expected)
+        {
+            Main Form = Open(Shared.Folder());
+            Form.Get<RadioButton>(Mode).Checked = true;
+            Form.Get<ComboBox>("SHNFilter_In").SelectedItem = "InxName";
+            Form.Get<TextBox>("SHNFilter_Text").Text = Text;
+            Assert.Equal(Expected.Split(','), Column(Form, 1));
+        }
+
+        [Fact]
+        public void SaveSaveAsAndSaveAllKeepQuestTablesReadable()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Open(Folder);
+            Grid(Form).Rows[0].Cells[2].Value = "Edited";
+            Form.Call("SHN_Save_Click");
+            Assert.Equal("Edited", Shared.Read(Path.Combine(Folder, "ItemInfo.shn")).Table.Rows[0][2]);
+
+            string Copy = Path.Combine(Folder, "Copy.shn");
+            Shared.Answer(Copy);
+            Form.Call("SHN_SaveAs_Click");
+            Assert.Equal(3, Shared.Read(Copy).Table.Rows.Count);
+
+            object[] Quest = Enumerable.Range(0, 226).Select(Index => (object)7u).Concat(new object[] { "a", "b", "c" }).ToArray();
+            string QuestPath = Shared.MakeSHN(Path.Combine(Folder, "Quest.shn"), 217, "4", Quest);
+            Form.Call("OpenSHN", QuestPath);
+            Grid(Form).Rows[0].Cells[5].Value = 9u;
+            Form.Call("SHN_SaveAll_Click");
+            Assert.Equal(9u, Shared.Read(QuestPath).Table.Rows[0][5]);
+        }
+
+        [Fact]
+        public void CloseDropsTheSelectedTable()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Open(Folder);
+            Form.Call("OpenSHN", Shared.Items(Folder, "Other.shn"));
+            Form.Call("SHN_Close_Click");
+            Assert.Equal(new object[] { "0: ItemInfo.shn" }, Form.Get<ListBox>("OpenSHNs").Items.Cast<object>());
+            Assert.Equal(3, Grid(Form).Rows.Count);
+
+            Form.Call("SHN_Close_Click");
+            Assert.Null(Grid(Form).DataSource);
+            Form.Call("SHN_Close_Click");
+            Assert.Equal("No SHN file is currently open.", Form.Status());
+        }
+
+        [Fact]
+        public void ReplaceChangesMatchingCells()
+        {
+            Main Form = Open(Shared.Folder());
+            Form.Get<ComboBox>("SHNR_In").SelectedItem = "InxName";
+            Form.Get<RadioButton>("SHNR_SW").Checked = true;
+            Form.Get<TextBox>("SHNR_Text").Text = "S";
+            Form.Get<TextBox>("SHNR_ST").Text = "X";
+            Form.Call("SHNR_Go_Click");
+            Assert.Equal(new[] { "Xword", "Xhield", "Bow" }, Column(Form, 1));
+            Assert.Equal("Cells Edited: 2", Form.Get<Label>("SHNR_CC").Text);
+        }
+
+        [Fact]
+        public void ReplaceRefusesEmptyText()
+        {
+            Main Form = Open(Shared.Folder());
+            Form.Call("SHNR_Go_Click");
+            Assert.Equal("Please type something before searching.", Form.Status());
+            Assert.Equal("-", Form.Get<Label>("SHNR_CC").Text);
+        }
+
+        [Fact]
+        public void ColumnMassEditorFillsPlaceholdersAndCutsArithmetic()
+        {
+            Main Form = Open(Shared.Folder());
+            Form.Get<ComboBox>("SHNCME_In").SelectedItem = "Name";
+            Form.Get<TextBox>("SHNCME_Text").Text = "{InxName}!";
+            Form.Call("SHNCME_Go_Click");
+            Assert.Equal(new[] { "Sword!", "Shield!", "Bow!" }, Column(Form, 2));
+
+            Form.Get<ComboBox>("SHNCME_In").SelectedItem = "ID";
+            Form.Get<RadioButton>("SHNCME_Multiply").Checked = true;
+            Form.Get<TextBox>("SHNCME_Text").Text = "2.5";
+            Form.Call("SHNCME_Go_Click");
+            Assert.Equal(new[] { "2", "5", "7" }, Column(Form, 0));
+        }
+
+        [Fact]
+        public void FilterWithTextShowsRowsAndRemovesMissingLines()
+        {
+            Main Form = Open(Shared.Folder());
+            Form.Get<ComboBox>("SHNFWT_Column").SelectedItem = "InxName";
+            Form.Get<TextBox>("SHNFWT_Lines").Lines = new[] { "Sword", "Axe", "Bow" };
+            Form.Call("SHNFWT_Go_Click");
+            Assert.Equal(new[] { "Axe" }, Form.Get<TextBox>("SHNFWT_MT").Lines);
+            Assert.Equal("Showing: 2 rows.", Form.Get<Label>("SHNFWT_Filtered").Text);
+
+            Form.Call("SHNFWT_RM_Click");
+            Assert.Equal(new[] { "Sword", "Bow" }, Form.Get<TextBox>("SHNFWT_Lines").Lines);
+            Assert.Equal("Missing: 0 rows.", Form.Get<Label>("SHNFWT_Missing").Text);
+            Assert.Equal(new[] { "Sword", "Bow" }, Column(Form, 1));
+        }
+
+        [Fact]
+        public void ReorderNumbersVisibleRows()
+        {
+            Main Form = Open(Shared.Folder());
+            Form.Get<NumericUpDown>("SHNRO_SF").Value = 10;
+            Form.Get<NumericUpDown>("SHNRO_A").Value = 5;
+            Form.Call("SHNRO_Go_Click");
+            Assert.Equal(new[] { "10", "15", "20" }, Column(Form, 0));
+        }
+
+        [Fact]
+        public void VisibleColumnsHideAndShow()
+        {
+            Main Form = Open(Shared.Folder());
+            Form.Call("SHNVC_USA_Click");
+            Assert.All(Grid(Form).Columns.Cast<DataGridViewColumn>(), Column => Assert.False(Column.Visible));
+            Form.Call("SHNVC_SA_Click");
+            Assert.All(Grid(Form).Columns.Cast<DataGridViewColumn>(), Column => Assert.True(Column.Visible));
+        }
+
+        [Fact]
+        public void EncryptionChangerRewritesAFolderTree()
+        {
+            string From = Shared.Folder(), To = Shared.Folder();
+            Shared.Items(From);
+            Directory.CreateDirectory(Path.Combine(From, "Sub"));
+            Shared.Items(Path.Combine(From, "Sub"), "Other.shn");
+            Main Form = Open(Shared.Folder());
+            Form.Get<ComboBox>("SHNEC_TE").SelectedItem = "NoCrypto";
+            Form.Get<TextBox>("SHNEC_FF").Text = From;
+            Form.Get<TextBox>("SHNEC_TF").Text = From;
+            Form.Call("SHNEC_Go_Click");
+            Assert.Equal("Cannot write SHNs to the same directory as they are coming from.", Form.Status());
+
+            Form.Get<TextBox>("SHNEC_TF").Text = To;
+            Form.Call("SHNEC_Go_Click");
+            Assert.Equal("2 converted.", Form.Get<Label>("SHNEC_Worked").Text);
+            SHNFile Plain = new SHNFile(Path.Combine(To, "Sub", "Other.shn"), Shared.Crypto("NoCrypto"));
+            Plain.Read();
+            Assert.Equal("Round Shield", Plain.Table.Rows[1][2]);
+        }
+
+        [Fact]
+        public void QuestMassEditorChangesTheChosenRewardType()
+        {
+            object[] Quest = Enumerable.Range(0, 226).Select(Index => (object)0u).Concat(new object[] { "", "", "" }).ToArray();
+            Quest[155] = 1u; Quest[159] = 100u;
+            Quest[161] = 0u; Quest[165] = 50u;
+            Main Form = Shared.Start();
+            Form.Call("OpenSHN", Shared.MakeSHN(Path.Combine(Shared.Folder(), "Quest.shn"), 217, "4", Quest));
+            Form.Get<ComboBox>("SHNQME_Increase").SelectedIndex = 1;
+            Form.Get<TextBox>("SHNQME_Value").Text = "2";
+            Form.Call("SHNQME_Go_Click");
+            Assert.Equal("200", Convert.ToString(Grid(Form).Rows[0].Cells[159].Value));
+            Assert.Equal("50", Convert.ToString(Grid(Form).Rows[0].Cells[165].Value));
+        }
+
+        [Theory]
+        [InlineData(4, 226, 30, 45, 157)]
+        [InlineData(6, 239, 37, 58, 170)]
+        public void QuestPanelsNameLinkedRows(int Header, int Cells, int Mob2, int Item0, int Reward0)
+        {
+            string Folder = Shared.Folder();
+            Shared.Items(Folder);
+            Shared.MakeSHN(Path.Combine(Folder, "MobInfo.shn"), 3, "ID:3:4,InxName:9:32,Name:26:0", new object[] { 100u, "Slime", "Green Slime" });
+            Shared.MakeSHN(Path.Combine(Folder, "QuestDialog.shn"), 3, "ID:3:4,Text:26:0", new object[] { 10u, "The Title" }, new object[] { 11u, "The Story" });
+            object[] Quest = Enumerable.Range(0, Cells).Select(Index => (object)0u).Concat(new object[] { "", "", "" }).ToArray();
+            Quest[1] = 10u; Quest[2] = 11u; Quest[Mob2] = 100u; Quest[Item0] = 2u; Quest[Reward0 + 18] = 3u; Quest[Reward0 + 66] = 1u;
+            Main Form = Shared.Start();
+            Form.Call("OpenSHN", Shared.MakeSHN(Path.Combine(Folder, "Quest.shn"), 217, Header.ToString(), Quest));
+
+            for (int Pass = 0; Pass < 2; Pass++)
+            {
+                Assert.Equal("The Title", Form.Get<TextBox>("SHNQ_TV").Text);
+                Assert.Equal("The Story", Form.Get<TextBox>("SHNQ_DV").Text);
+                Assert.Equal(new[] { "Mob 0: NOT FOUND", "Mob 1: NOT FOUND", "Mob 2: Green Slime", "Mob 3: NOT FOUND", "Mob 4: NOT FOUND" }, Form.Get<TextBox>("SHNQ_MN").Lines);
+                Assert.Equal("Item 0: Round Shield", Form.Get<TextBox>("SHNQ_IN").Lines[0]);
+                Assert.Equal("Reward 3: Long Bow", Form.Get<TextBox>("SHNQ_RN").Lines[3]);
+                Assert.Equal("Reward 11: Short Sword", Form.Get<TextBox>("SHNQ_RN").Lines[11]);
+
+                // The second pass: a click on the row refreshes the panels the same way.
+                foreach (string Box in new[] { "SHNQ_TV", "SHNQ_DV", "SHNQ_MN", "SHNQ_IN", "SHNQ_RN" }) { Form.Get<TextBox>(Box).Text = ""; }
+                Form.Call("SHN_Grid_CellMouseDown", null, new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            }
+        }
+
+        [Fact]
+        public void SGridEditGoesBackToTheRow()
+        {
+            Main Form = Open(Shared.Folder());
+            Grid(Form).Rows[1].Selected = true;
+            DataGridView SGrid = Form.Get<DataGridView>("SHN_SGrid");
+            Assert.Equal("Round Shield", SGrid.Rows[2].Cells[2].Value);
+            SGrid.Rows[2].Cells[2].Value = "Tower Shield";
+            Assert.Equal("Tower Shield", Form.Get<SHNFile>("SelectedSHN").Table.Rows[1][2]);
+        }
+
+        [Fact]
+        public void DeleteRemovesSelectedRows()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Open(Folder);
+            Grid(Form).Rows[0].Selected = true;
+            Grid(Form).Rows[2].Selected = true;
+            Form.Call("SHN_Grid_KeyDown", null, new KeyEventArgs(Keys.Delete));
+            Assert.Equal("2 rows deleted.", Form.Status());
+            Assert.Equal("Row Count: 1", Form.Get<Label>("SHN_Rows").Text);
+            Form.Call("SHN_Save_Click");
+            Assert.Equal(new object[] { 2u, "Shield", "Round Shield" }, Shared.Read(Path.Combine(Folder, "ItemInfo.shn")).Table.Rows[0].ItemArray);
+        }
+    }
+}

@@ -10,25 +10,29 @@ namespace WellaVo.Tests
 {
     public class SHNEditorTests
     {
-        private static Main Open(string Folder)
-        {
-            Main Form = Shared.Start();
-            Form.Call("OpenSHN", Shared.Items(Folder));
-            return Form;
-        }
-
         private static DataGridView Grid(Main Form) { return Form.Get<DataGridView>("SHN_Grid"); }
 
-        private static string[] Column(Main Form, int Index)
+        private static string[] Column(Main Form, int Index) { return Shared.Column(Grid(Form), Index); }
+
+        [Fact]
+        public void OpenDialogAndDropOpenTables()
         {
-            return Grid(Form).Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible).Select(Row => Convert.ToString(Row.Cells[Index].Value)).ToArray();
+            string Folder = Shared.Folder();
+            Main Form = Shared.Start();
+            Shared.Answer(Shared.Items(Folder));
+            Form.Call("SHN_Open_Click");
+            string[] Dropped = { Shared.Items(Folder, "Other.shn"), Path.Combine(Folder, "Notes.txt") };
+            Form.Call("SHN_Grid_DragDrop", null, new DragEventArgs(new DataObject(DataFormats.FileDrop, Dropped), 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
+            Assert.Equal(new object[] { "0: ItemInfo.shn", "1: Other.shn" }, Form.Get<ListBox>("OpenSHNs").Items.Cast<object>());
+            Assert.Equal("Notes.txt cannot be opened. Allowed drop types: SHN.", Form.Status());
+            Assert.Equal(3, Grid(Form).Rows.Count);
         }
 
         [Fact]
         public void SwitchingTablesRestoresFilterAndVisibleColumns()
         {
             string Folder = Shared.Folder();
-            Main Form = Open(Folder);
+            Main Form = Shared.OpenItems(Folder);
             Form.Get<ComboBox>("SHNFilter_In").SelectedItem = "InxName";
             Form.Get<TextBox>("SHNFilter_Text").Text = "Sw";
             Form.Get<CheckedListBox>("SHNVC_CB").SetItemChecked(2, false);
@@ -49,7 +53,7 @@ namespace WellaVo.Tests
         [InlineData("SHNFilter_E", "Bow", "Bow")]
         public void FilterModes(string Mode, string Text, string Expected)
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Get<RadioButton>(Mode).Checked = true;
             Form.Get<ComboBox>("SHNFilter_In").SelectedItem = "InxName";
             Form.Get<TextBox>("SHNFilter_Text").Text = Text;
@@ -60,7 +64,7 @@ namespace WellaVo.Tests
         public void SaveSaveAsAndSaveAllKeepQuestTablesReadable()
         {
             string Folder = Shared.Folder();
-            Main Form = Open(Folder);
+            Main Form = Shared.OpenItems(Folder);
             Grid(Form).Rows[0].Cells[2].Value = "Edited";
             Form.Call("SHN_Save_Click");
             Assert.Equal("Edited", Shared.Read(Path.Combine(Folder, "ItemInfo.shn")).Table.Rows[0][2]);
@@ -82,7 +86,7 @@ namespace WellaVo.Tests
         public void CloseDropsTheSelectedTable()
         {
             string Folder = Shared.Folder();
-            Main Form = Open(Folder);
+            Main Form = Shared.OpenItems(Folder);
             Form.Call("OpenSHN", Shared.Items(Folder, "Other.shn"));
             Form.Call("SHN_Close_Click");
             Assert.Equal(new object[] { "0: ItemInfo.shn" }, Form.Get<ListBox>("OpenSHNs").Items.Cast<object>());
@@ -97,7 +101,7 @@ namespace WellaVo.Tests
         [Fact]
         public void ReplaceChangesMatchingCells()
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Get<ComboBox>("SHNR_In").SelectedItem = "InxName";
             Form.Get<RadioButton>("SHNR_SW").Checked = true;
             Form.Get<TextBox>("SHNR_Text").Text = "S";
@@ -110,7 +114,7 @@ namespace WellaVo.Tests
         [Fact]
         public void ReplaceRefusesEmptyText()
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Call("SHNR_Go_Click");
             Assert.Equal("Please type something before searching.", Form.Status());
             Assert.Equal("-", Form.Get<Label>("SHNR_CC").Text);
@@ -119,7 +123,7 @@ namespace WellaVo.Tests
         [Fact]
         public void ColumnMassEditorFillsPlaceholdersAndCutsArithmetic()
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Get<ComboBox>("SHNCME_In").SelectedItem = "Name";
             Form.Get<TextBox>("SHNCME_Text").Text = "{InxName}!";
             Form.Call("SHNCME_Go_Click");
@@ -135,7 +139,7 @@ namespace WellaVo.Tests
         [Fact]
         public void FilterWithTextShowsRowsAndRemovesMissingLines()
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Get<ComboBox>("SHNFWT_Column").SelectedItem = "InxName";
             Form.Get<TextBox>("SHNFWT_Lines").Lines = new[] { "Sword", "Axe", "Bow" };
             Form.Call("SHNFWT_Go_Click");
@@ -151,7 +155,7 @@ namespace WellaVo.Tests
         [Fact]
         public void ReorderNumbersVisibleRows()
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Get<NumericUpDown>("SHNRO_SF").Value = 10;
             Form.Get<NumericUpDown>("SHNRO_A").Value = 5;
             Form.Call("SHNRO_Go_Click");
@@ -161,7 +165,7 @@ namespace WellaVo.Tests
         [Fact]
         public void VisibleColumnsHideAndShow()
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Call("SHNVC_USA_Click");
             Assert.All(Grid(Form).Columns.Cast<DataGridViewColumn>(), Column => Assert.False(Column.Visible));
             Form.Call("SHNVC_SA_Click");
@@ -175,7 +179,7 @@ namespace WellaVo.Tests
             Shared.Items(From);
             Directory.CreateDirectory(Path.Combine(From, "Sub"));
             Shared.Items(Path.Combine(From, "Sub"), "Other.shn");
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Get<ComboBox>("SHNEC_TE").SelectedItem = "NoCrypto";
             Form.Get<TextBox>("SHNEC_FF").Text = From;
             Form.Get<TextBox>("SHNEC_TF").Text = From;
@@ -237,7 +241,7 @@ namespace WellaVo.Tests
         [Fact]
         public void SGridEditGoesBackToTheRow()
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Grid(Form).Rows[1].Selected = true;
             DataGridView SGrid = Form.Get<DataGridView>("SHN_SGrid");
             Assert.Equal("Round Shield", SGrid.Rows[2].Cells[2].Value);
@@ -249,7 +253,7 @@ namespace WellaVo.Tests
         public void DeleteRemovesSelectedRows()
         {
             string Folder = Shared.Folder();
-            Main Form = Open(Folder);
+            Main Form = Shared.OpenItems(Folder);
             Grid(Form).Rows[0].Selected = true;
             Grid(Form).Rows[2].Selected = true;
             Form.Call("SHN_Grid_KeyDown", null, new KeyEventArgs(Keys.Delete));

@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using CS;
 using SHN;
 using Xunit;
 
@@ -35,6 +36,16 @@ namespace WellaVo.Tests
             Assert.Equal(new byte[3], Data);
             Shared.Crypto("NoCrypto").Invoke(null, new object[] { Data });
             Assert.Equal(new byte[3], Data);
+        }
+
+        [Fact]
+        public void CryptoFileThatIsMissingOrBrokenIsNamed()
+        {
+            string Folder = Shared.Folder();
+            string Broken = Path.Combine(Folder, "Broken.cs");
+            File.WriteAllText(Broken, "namespace SHN { public static class SHNCrypto { void } }");
+            Assert.Contains("Broken.cs does not compile", Assert.Throws<InvalidOperationException>(() => CSFile.LoadCode(Broken, "SHN.SHNCrypto", "NoCrypto")).Message);
+            Assert.Contains("Missing.cs", Assert.ThrowsAny<IOException>(() => CSFile.LoadCode(Path.Combine(Folder, "Missing.cs"), "SHN.SHNCrypto", "NoCrypto")).Message);
         }
 
         [Theory]

@@ -12,18 +12,11 @@ namespace WellaVo.Tests
 {
     public class SHNToolTests
     {
-        private static Main Open(string Folder)
-        {
-            Main Form = Shared.Start();
-            Form.Call("OpenSHN", Shared.Items(Folder));
-            return Form;
-        }
-
         [Fact]
         public void SetCryptoThenSaveWritesWithTheNewMethod()
         {
             string Folder = Shared.Folder();
-            Main Form = Open(Folder);
+            Main Form = Shared.OpenItems(Folder);
             Form.Get<ComboBox>("SHNCrypt_List").SelectedItem = "NoCrypto";
             Form.Call("SHNCrypt_SC_Click");
             Form.Call("SHN_Save_Click");
@@ -35,7 +28,7 @@ namespace WellaVo.Tests
         [Fact]
         public void DialogEditorEditsTheClickedCell()
         {
-            Main Form = Open(Shared.Folder());
+            Main Form = Shared.OpenItems(Shared.Folder());
             Form.Call("SHN_Grid_CellClick", null, new DataGridViewCellEventArgs(2, 1));
             Assert.Equal("Round Shield", Form.Get<RichTextBox>("SHNDE_Text").Text);
             Assert.Equal("Row: 1", Form.Get<Label>("SHNDE_Row").Text);
@@ -115,7 +108,7 @@ namespace WellaVo.Tests
         public void StealItemsAddsMissingIdsAndRefusesOtherColumns()
         {
             string Folder = Shared.Folder();
-            Main Form = Open(Folder);
+            Main Form = Shared.OpenItems(Folder);
             string Other = Shared.MakeSHN(Path.Combine(Folder, "Other.shn"), 3, "ID:3:4,InxName:9:32,Name:26:0",
                 new object[] { 3u, "Bow", "Long Bow" }, new object[] { 4u, "Axe", "Hand Axe" });
             Form.Call("StealItems", Other);

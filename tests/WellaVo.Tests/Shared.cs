@@ -47,6 +47,20 @@ namespace WellaVo.Tests
             return Form;
         }
 
+        // Starts the form and opens a fresh ItemInfo.shn of Items in the folder.
+        public static Main OpenItems(string Folder)
+        {
+            Main Form = Start();
+            Form.Call("OpenSHN", Items(Folder));
+            return Form;
+        }
+
+        // The texts of a column in the rows the grid shows.
+        public static string[] Column(DataGridView Grid, int Index)
+        {
+            return Grid.Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible).Select(Row => Convert.ToString(Row.Cells[Index].Value)).ToArray();
+        }
+
         public static object Call(this Main Form, string Name, params object[] Args)
         {
             MethodInfo Method = typeof(Main).GetMethod(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);

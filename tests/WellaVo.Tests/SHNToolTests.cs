@@ -94,6 +94,17 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void ClipboardBoxShowsWhatTheGridCopies()
+        {
+            Main Form = Shared.OpenItems(Shared.Folder());
+            Form.Get<DataGridView>("SHN_Grid").Rows[1].Selected = true;
+            Form.Call("SHN_Grid_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.C));
+            Assert.Contains("Round Shield", Form.Get<RichTextBox>("CB_Text").Text);
+            Form.Call("CBS_Click");
+            Assert.False(Form.Get<GroupBox>("CBG").Visible);
+        }
+
+        [Fact]
         public void DecryptSavesTheDecryptedData()
         {
             string Folder = Shared.Folder();

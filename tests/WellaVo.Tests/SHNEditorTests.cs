@@ -179,6 +179,8 @@ namespace WellaVo.Tests
             Shared.Items(From);
             Directory.CreateDirectory(Path.Combine(From, "Sub"));
             Shared.Items(Path.Combine(From, "Sub"), "Other.shn");
+            object[] Quest = Enumerable.Range(0, 239).Select(Index => (object)5u).Concat(new object[] { "a", "b", "c" }).ToArray();
+            Shared.MakeSHN(Path.Combine(From, "Quest.shn"), 217, "6", Quest);
             Main Form = Shared.OpenItems(Shared.Folder());
             Form.Get<ComboBox>("SHNEC_TE").SelectedItem = "NoCrypto";
             Form.Get<TextBox>("SHNEC_FF").Text = From;
@@ -188,10 +190,14 @@ namespace WellaVo.Tests
 
             Form.Get<TextBox>("SHNEC_TF").Text = To;
             Form.Call("SHNEC_Go_Click");
-            Assert.Equal("2 converted.", Form.Get<Label>("SHNEC_Worked").Text);
+            Assert.Equal("3 converted.", Form.Get<Label>("SHNEC_Worked").Text);
             SHNFile Plain = new SHNFile(Path.Combine(To, "Sub", "Other.shn"), Shared.Crypto("NoCrypto"));
             Plain.Read();
             Assert.Equal("Round Shield", Plain.Table.Rows[1][2]);
+            // The quest table is written back unread, from its loaded data.
+            SHNFile PlainQuest = new SHNFile(Path.Combine(To, "Quest.shn"), Shared.Crypto("NoCrypto"));
+            PlainQuest.ReadQuest();
+            Assert.Equal(Quest, PlainQuest.Table.Rows[0].ItemArray);
         }
 
         [Fact]

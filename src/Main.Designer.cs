@@ -1749,7 +1749,7 @@ namespace WellaVo {
             SHN_QTools.Dock = System.Windows.Forms.DockStyle.Right;
             SHN_QTools.Location = new System.Drawing.Point(445, 0);
             SHN_QTools.Name = "SHN_QTools";
-            SHN_QTools.Size = new System.Drawing.Size(0, 765);
+            SHN_QTools.Size = new System.Drawing.Size(205, 765);
             SHN_QTools.TabIndex = 16;
             SHN_QTools.Visible = false;
             // 
@@ -1869,7 +1869,7 @@ namespace WellaVo {
             SHN_Tools2.Dock = System.Windows.Forms.DockStyle.Right;
             SHN_Tools2.Location = new System.Drawing.Point(587, 0);
             SHN_Tools2.Name = "SHN_Tools2";
-            SHN_Tools2.Size = new System.Drawing.Size(0, 765);
+            SHN_Tools2.Size = new System.Drawing.Size(205, 765);
             SHN_Tools2.TabIndex = 15;
             SHN_Tools2.Visible = false;
             // 
@@ -2191,7 +2191,7 @@ namespace WellaVo {
             SHN_Tools.Dock = System.Windows.Forms.DockStyle.Right;
             SHN_Tools.Location = new System.Drawing.Point(587, 0);
             SHN_Tools.Name = "SHN_Tools";
-            SHN_Tools.Size = new System.Drawing.Size(0, 765);
+            SHN_Tools.Size = new System.Drawing.Size(205, 765);
             SHN_Tools.TabIndex = 3;
             // 
             // SHNFWTG
@@ -2719,7 +2719,7 @@ namespace WellaVo {
             ST_Tools2.Dock = System.Windows.Forms.DockStyle.Right;
             ST_Tools2.Location = new System.Drawing.Point(588, 0);
             ST_Tools2.Name = "ST_Tools2";
-            ST_Tools2.Size = new System.Drawing.Size(0, 600);
+            ST_Tools2.Size = new System.Drawing.Size(205, 600);
             ST_Tools2.TabIndex = 16;
             ST_Tools2.Visible = false;
             // 
@@ -3323,7 +3323,7 @@ namespace WellaVo {
             ST_Tools.Dock = System.Windows.Forms.DockStyle.Right;
             ST_Tools.Location = new System.Drawing.Point(588, 0);
             ST_Tools.Name = "ST_Tools";
-            ST_Tools.Size = new System.Drawing.Size(0, 765);
+            ST_Tools.Size = new System.Drawing.Size(205, 765);
             ST_Tools.TabIndex = 4;
             // 
             // STFWTG

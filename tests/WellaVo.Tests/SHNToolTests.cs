@@ -94,6 +94,16 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void ToolPanelsAreWideEnoughForTheirControls()
+        {
+            Main Form = Shared.Start();
+            foreach (Panel Tools in new[] { "SHN_Tools", "SHN_Tools2", "SHN_QTools", "ST_Tools", "ST_Tools2" }.Select(Name => Form.Get<Panel>(Name)))
+            {
+                Assert.All(Tools.Controls.Cast<Control>().SelectMany(Group => Group.Controls.Cast<Control>()), Control => Assert.True(Control.Right <= Tools.Width, Tools.Name + " cuts " + Control.Name));
+            }
+        }
+
+        [Fact]
         public void ClipboardBoxShowsWhatTheGridCopies()
         {
             Main Form = Shared.OpenItems(Shared.Folder());

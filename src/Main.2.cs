@@ -33,6 +33,8 @@ namespace WellaVo
                 // cleared, so the next selection change runs normally.
                 if (this.STIsClosing) { OpenShineTables.SelectedIndex = 0; this.STIsClosing = false; }
 
+                // As on the SHN grid, Mono reads the new table at the old first displayed column.
+                ResetCurrentColumn(ST_Grid);
                 if (STDTES.Checked)
                 {
                     // The grid is unbound before the panel's visibility changes, so it does not
@@ -94,6 +96,7 @@ namespace WellaVo
             if (this.STIsOpening) { return; }
 
             STFilter_Text.Text = "";
+            ResetCurrentColumn(ST_Grid);
             // The grid is unbound first so it rebuilds its columns from the newly chosen table.
             ST_Grid.DataSource = null;
             ST_Grid.DataSource = SelectedST.Tables[ShineTables_T.SelectedIndex].Source;

@@ -83,6 +83,14 @@ namespace WellaVo
             return CSFile.LoadCode("C:\\SHNCrypto.cs", "SHN.SHNCrypto", SHNCrypt_List.SelectedItem.ToString());
         }
 
+        // Mono keeps a grid's first displayed column across a rebind and reads the new table's
+        // column at that index; moving the current cell to the first visible column resets it.
+        private static void ResetCurrentColumn(DataGridView Grid)
+        {
+            DataGridViewColumn First = Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(Column => Column.Visible);
+            if (Grid.CurrentCell != null && First != null) { Grid.CurrentCell = Grid[First.Index, Grid.CurrentCell.RowIndex]; }
+        }
+
         /// <summary>
         /// Reads a table with the chosen crypto: ASCII for ro247, ISO-8859-1 for the rest, and
         /// the quest layout for quest tables.

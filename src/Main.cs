@@ -143,6 +143,8 @@ namespace WellaVo
                 SHNFTrigger = false;
                 SHNFilter_Text.Text = "";
                 SHNFTrigger = true;
+                // Mono reads the new table at the old first displayed column unless this resets it.
+                ResetCurrentColumn(SHN_Grid);
                 // Clearing DataSource first makes the grid drop the previous table's columns
                 // before the new table is bound.
                 SHN_Grid.DataSource = null;

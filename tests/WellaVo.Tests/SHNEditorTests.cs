@@ -46,6 +46,18 @@ namespace WellaVo.Tests
             Assert.Equal(new[] { "Sword" }, Column(Form, 1));
         }
 
+        [Fact]
+        public void SwitchingToANarrowerTableAfterScrollingRightShowsIt()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Shared.Start();
+            Form.Call("OpenSHN", Shared.MakeSHN(Path.Combine(Folder, "Wide.shn"), 3, "A:3:4,B:3:4,C:3:4,D:3:4,E:3:4", new object[] { 1u, 2u, 3u, 4u, 5u }));
+            Grid(Form).CurrentCell = Grid(Form)[4, 0];
+            Form.Call("OpenSHN", Shared.Items(Folder));
+            Assert.Equal("Column Count: 3", Form.Get<Label>("SHN_Columns").Text);
+            Grid(Form).CurrentCell = Grid(Form)[2, 1];
+        }
+
         [Theory]
         [InlineData("SHNFilter_SW", "Sh", "Shield")]
         [InlineData("SHNFilter_EW", "ow", "Bow")]

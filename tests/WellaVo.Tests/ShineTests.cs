@@ -78,6 +78,22 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void SwitchingToANarrowerTableOrFileAfterScrollingRightShowsIt()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Open(Write(Folder, "Wide.txt", "#table\tWide\r\n#columntype" + string.Concat(Enumerable.Repeat("\tdword", 9)) +
+                "\r\n#columnname\tA\tB\tC\tD\tE\tF\tG\tH\tI\r\n#record" + string.Concat(Enumerable.Repeat("\t1", 9)) + "\r\n" + Text));
+            Grid(Form).CurrentCell = Grid(Form)[8, 0];
+            Form.Get<ListBox>("ShineTables_T").SelectedIndex = 2;
+            Assert.Equal("Column Count: 2", Form.Get<Label>("ST_Columns").Text);
+
+            Form.Get<ListBox>("ShineTables_T").SelectedIndex = 0;
+            Grid(Form).CurrentCell = Grid(Form)[8, 0];
+            Form.Call("OpenST", Write(Folder, "Regen.txt", Text.Substring(Text.IndexOf("#table\tMobRegen"))));
+            Assert.Equal("Column Count: 2", Form.Get<Label>("ST_Columns").Text);
+        }
+
+        [Fact]
         public void FilterShowsMatchingRows()
         {
             Main Form = Open(Write(Shared.Folder()));

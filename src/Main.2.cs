@@ -48,7 +48,7 @@ namespace WellaVo
                 // this handler fills ShineTables_T and sets its SelectedIndex to 0 below. It must
                 // be cleared at the end or table switching stops working.
                 STIsOpening = true;
-                STFilter_Text.Text = "";
+                STFTrigger = false; STFilter_Text.Text = ""; STFTrigger = true;
                 ST_Grid.DataSource = SelectedST.Tables[0].Source;
                 STFilter_In.Items.Clear();
                 STR_In.Items.Clear();
@@ -95,7 +95,9 @@ namespace WellaVo
             // handler binds table 0 itself.
             if (this.STIsOpening) { return; }
 
-            STFilter_Text.Text = "";
+            // As on the SHN side, the text is cleared with STFTrigger lowered, so the old table's
+            // column isn't looked for in the new one.
+            STFTrigger = false; STFilter_Text.Text = ""; STFTrigger = true;
             ResetCurrentColumn(ST_Grid);
             // The grid is unbound first so it rebuilds its columns from the newly chosen table.
             ST_Grid.DataSource = null;
@@ -167,6 +169,7 @@ namespace WellaVo
              * Function updates the current file's filter when the user types something on STFilter_Text.
              */
             if (OpenSTArray.Count == 0) { SetInformation(Color.Red, "No Shine file is currently open."); return; }
+            else if (STFTrigger == false) { return; }
             // Single quotes are doubled so the typed text cannot end the RowFilter string literal
             // early.
             string FilterText = STFilter_Text.Text.Replace("'", "''");

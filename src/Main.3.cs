@@ -166,7 +166,7 @@ namespace WellaVo
                 // without changing any cell.
                 SHNRO_Column.SelectedIndex = 0;
                 SHNRO_SF.Value = 0;
-                SHNRO_A.Value = 0;
+                SHNRO_A.Value = 1;
                 SHNRO_CC.Text = "-";
             }
         }

@@ -35,7 +35,7 @@ namespace WellaVo
         private Dictionary<int, List<bool>> SHNVC = new Dictionary<int, List<bool>>();
         private Dictionary<int, Dictionary<int, int>> SHNCW = new Dictionary<int, Dictionary<int, int>>();
 
-        private bool SHNFTrigger = true;
+        private bool SHNFTrigger = true, STFTrigger = true;
         private bool SHNVCTrigger = true;
         private bool SHNIsClosing, SHNMFU, SHNFWTU, SHNWTrigger, SHNSGridTrigger, SHNDEOpening, STIsClosing, STIsOpening;
 
@@ -104,11 +104,17 @@ namespace WellaVo
             return File;
         }
 
+        // LoadSHN for a file the user picked: null, with the reason in red, when it can't be read.
+        private SHNFile TryLoadSHN(string FilePath)
+        {
+            try { return LoadSHN(FilePath); }
+            catch (Exception Error) { SetInformation(Color.Red, string.Format("{0} could not be opened: {1}", Path.GetFileName(FilePath), Error.Message)); return null; }
+        }
+
         private void OpenSHN(string FilePath)
         {
-            SHNFile File;
-            try { File = LoadSHN(FilePath); }
-            catch (Exception Error) { SetInformation(Color.Red, string.Format("{0} could not be opened: {1}", Path.GetFileName(FilePath), Error.Message)); return; }
+            SHNFile File = TryLoadSHN(FilePath);
+            if (File == null) { return; }
             OpenSHNsArray.Add(SHNHandleCount, File);
             OpenSHNs.Items.Add(string.Format("{0}: {1}", SHNHandleCount++, Path.GetFileName(FilePath)));
             OpenSHNs.SelectedIndex = OpenSHNs.Items.Count - 1;
@@ -277,7 +283,8 @@ namespace WellaVo
         /// </summary>
         private void StealItems(string FilePath)
         {
-            SHNFile From = LoadSHN(FilePath);
+            SHNFile From = TryLoadSHN(FilePath);
+            if (From == null) { return; }
             if (!From.SHNColumns.Select(Column => Column.Name).SequenceEqual(SelectedSHN.SHNColumns.Select(Column => Column.Name)))
             {
                 SetInformation(Color.Red, string.Format("{0} has other columns than {1}.", Path.GetFileName(FilePath), Path.GetFileName(SelectedSHN.LoadPath)));

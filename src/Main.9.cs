@@ -164,7 +164,7 @@ namespace WellaVo
             if (OpenSTArray.Count == 0) { SetInformation(Color.Red, "No Shine file is currently open."); return; }
             STRO_Column.SelectedIndex = 0;
             STRO_SF.Value = 0;
-            STRO_A.Value = 0;
+            STRO_A.Value = 1;
             STRO_CC.Text = "-";
         }
 
@@ -244,6 +244,7 @@ namespace WellaVo
         private void ShineTables_FMS_Click(object Sender, EventArgs Args)
         {
             if (OpenSTArray.Count == 0) { SetInformation(Color.Red, "No Shine file is currently open."); return; }
+            if (!SelectedSource.Columns.Contains("MobIndex")) { SetInformation(Color.Red, "Please select a MobRegen table."); return; }
             FilterSHNByShine(SelectedSource.Select().Select(Row => Convert.ToString(Row["MobIndex"])));
         }
 

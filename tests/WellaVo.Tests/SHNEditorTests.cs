@@ -175,6 +175,14 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void ReorderStepsByOneAfterAnOpen()
+        {
+            Main Form = Shared.OpenItems(Shared.Folder());
+            Form.Call("SHNRO_Go_Click");
+            Assert.Equal(new[] { "0", "1", "2" }, Column(Form, 0));
+        }
+
+        [Fact]
         public void VisibleColumnsHideAndShow()
         {
             Main Form = Shared.OpenItems(Shared.Folder());

@@ -142,6 +142,17 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void StealItemsReportsAFileThatCannotBeRead()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Shared.OpenItems(Folder);
+            File.WriteAllBytes(Path.Combine(Folder, "Bad.shn"), File.ReadAllBytes(Path.Combine(Folder, "ItemInfo.shn")).Take(60).ToArray());
+            Form.Call("StealItems", Path.Combine(Folder, "Bad.shn"));
+            Assert.StartsWith("Bad.shn could not be opened: ", Form.Status());
+            Assert.Equal(3, Form.Get<SHNFile>("SelectedSHN").Table.Rows.Count);
+        }
+
+        [Fact]
         public void MassSearchCountsMatchesAndFailedFiles()
         {
             string Folder = Shared.Folder();

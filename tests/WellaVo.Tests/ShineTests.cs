@@ -103,6 +103,24 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void SwitchingToATableOrFileWithoutTheFilterColumnShowsIt()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Open(Write(Folder));
+            Form.Get<ComboBox>("STFilter_In").SelectedItem = "Name";
+            Form.Get<TextBox>("STFilter_Text").Text = "ow";
+            Form.Get<ListBox>("ShineTables_T").SelectedIndex = 1;
+            Assert.Equal(new[] { "Slime" }, Column(Form, 0));
+
+            Form.Get<ListBox>("ShineTables_T").SelectedIndex = 0;
+            Form.Get<ComboBox>("STFilter_In").SelectedItem = "Name";
+            Form.Get<TextBox>("STFilter_Text").Text = "ow";
+            Form.Call("OpenST", Write(Folder, "Regen.txt", Text.Substring(Text.IndexOf("#table\tMobRegen"))));
+            Assert.Equal(new[] { "Slime" }, Column(Form, 0));
+            Assert.False(Form.Get<bool>("STIsOpening"));
+        }
+
+        [Fact]
         public void SaveSaveAsSaveAllAndClose()
         {
             string Folder = Shared.Folder();
@@ -174,6 +192,15 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void ReorderStepsByOneAfterAnOpen()
+        {
+            Main Form = Open(Write(Shared.Folder()));
+            Form.Get<ComboBox>("STRO_Column").SelectedItem = "Rate";
+            Form.Call("STRO_Go_Click");
+            Assert.Equal(new[] { "0", "1" }, Column(Form, 2));
+        }
+
+        [Fact]
         public void VisibleColumnsHideAndShow()
         {
             Main Form = Open(Write(Shared.Folder()));
@@ -222,6 +249,16 @@ namespace WellaVo.Tests
             Form.Call("ShineTables_FMS_Click");
             Assert.Equal(new[] { "Slime" }, Form.Get<TextBox>("SHNFWT_MT").Lines);
             Assert.Equal("Showing: 0 rows.", Form.Get<Label>("SHNFWT_Filtered").Text);
+        }
+
+        [Fact]
+        public void FilterMobSpawnsRefusesATableWithoutMobIndex()
+        {
+            string Folder = Shared.Folder();
+            Main Form = Open(Write(Folder));
+            Form.Call("OpenSHN", Shared.Items(Folder));
+            Form.Call("ShineTables_FMS_Click");
+            Assert.Equal("Please select a MobRegen table.", Form.Status());
         }
 
         [Fact]

@@ -39,8 +39,10 @@ namespace WellaVo.Tests
             return Folder;
         }
 
+        // Disposes the forms earlier tests left open, so a test's host keeps one form, as the program does.
         public static Main Start()
         {
+            foreach (Form Open in Application.OpenForms.Cast<Form>().ToArray()) { Open.Dispose(); }
             Main Form = new Main();
             Form.Show();
             Application.DoEvents();

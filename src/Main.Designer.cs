@@ -1470,8 +1470,8 @@ namespace WellaVo {
             // 
             // SHN_SC.Panel2
             // 
-            SHN_SC.Panel2.Controls.Add(SHN_QTools2);
             SHN_SC.Panel2.Controls.Add(SHN_Grid);
+            SHN_SC.Panel2.Controls.Add(SHN_QTools2);
             SHN_SC.Panel2.Controls.Add(SHNDE_BP);
             SHN_SC.Panel2.Controls.Add(SHN_QTools);
             SHN_SC.Size = new System.Drawing.Size(587, 765);
@@ -1500,6 +1500,7 @@ namespace WellaVo {
             dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             SHN_Grid.DefaultCellStyle = dataGridViewCellStyle5;
+            SHN_Grid.Dock = System.Windows.Forms.DockStyle.Fill;
             SHN_Grid.Location = new System.Drawing.Point(240, 0);
             SHN_Grid.Name = "SHN_Grid";
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

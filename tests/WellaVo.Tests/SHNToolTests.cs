@@ -104,6 +104,16 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void TableGridFillsItsPanelBesideTheQuestTools()
+        {
+            Main Form = Shared.OpenItems(Shared.Folder());
+            DataGridView Grid = Form.Get<DataGridView>("SHN_Grid");
+            Assert.Equal(Grid.Parent.ClientSize.Width, Grid.Width);
+            Form.Call("SHN_STQ2_Click");
+            Assert.True(Grid.Right <= Form.Get<Panel>("SHN_QTools2").Left);
+        }
+
+        [Fact]
         public void ClipboardBoxShowsWhatTheGridCopies()
         {
             Main Form = Shared.OpenItems(Shared.Folder());

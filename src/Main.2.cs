@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 using SHN;
 using TXT;
@@ -139,11 +140,13 @@ namespace WellaVo
             // Single quotes are doubled so the text stays inside the quoted RowFilter literal. For
             // example, O'Neil becomes O''Neil.
             string FilterText = SHNFilter_Text.Text.Replace("'", "''");
+            // For LIKE, brackets and wildcards are put in brackets so they match themselves.
+            string LikeText = Regex.Replace(FilterText, @"[\[\]*%]", "[$0]");
             // The column value is converted to a string so that LIKE and = also work on numeric
             // columns.
-            if (SHNFilter_SW.Checked) { SelectedSHN.Table.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '{1}*'", SHNFilter_In.SelectedItem, FilterText); }
-            else if (SHNFilter_EW.Checked) { SelectedSHN.Table.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '*{1}'", SHNFilter_In.SelectedItem, FilterText); }
-            else if (SHNFilter_C.Checked) { SelectedSHN.Table.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '%{1}%'", SHNFilter_In.SelectedItem, FilterText); }
+            if (SHNFilter_SW.Checked) { SelectedSHN.Table.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '{1}*'", SHNFilter_In.SelectedItem, LikeText); }
+            else if (SHNFilter_EW.Checked) { SelectedSHN.Table.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '*{1}'", SHNFilter_In.SelectedItem, LikeText); }
+            else if (SHNFilter_C.Checked) { SelectedSHN.Table.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '%{1}%'", SHNFilter_In.SelectedItem, LikeText); }
             else if (SHNFilter_E.Checked) { SelectedSHN.Table.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') = '{1}'", SHNFilter_In.SelectedItem, FilterText); }
             this.SHNMFU = true;
             this.SHNFWTU = false;
@@ -173,9 +176,11 @@ namespace WellaVo
             // Single quotes are doubled so the typed text cannot end the RowFilter string literal
             // early.
             string FilterText = STFilter_Text.Text.Replace("'", "''");
-            if (STFilter_SW.Checked) { SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '{1}*'", STFilter_In.SelectedItem, FilterText); }
-            else if (STFilter_EW.Checked) { SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '*{1}'", STFilter_In.SelectedItem, FilterText); }
-            else if (STFilter_C.Checked) { SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '%{1}%'", STFilter_In.SelectedItem, FilterText); }
+            // For LIKE, brackets and wildcards are put in brackets so they match themselves.
+            string LikeText = Regex.Replace(FilterText, @"[\[\]*%]", "[$0]");
+            if (STFilter_SW.Checked) { SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '{1}*'", STFilter_In.SelectedItem, LikeText); }
+            else if (STFilter_EW.Checked) { SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '*{1}'", STFilter_In.SelectedItem, LikeText); }
+            else if (STFilter_C.Checked) { SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') LIKE '%{1}%'", STFilter_In.SelectedItem, LikeText); }
             else if (STFilter_E.Checked) { SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter = string.Format("Convert({0}, 'System.String') = '{1}'", STFilter_In.SelectedItem, FilterText); }
         }
 
@@ -352,14 +357,12 @@ namespace WellaVo
                 else if (SHNR_C.Checked) { if (Lines.Cells[GC.ID].Value.ToString().Contains(SHNR_Text.Text)) { Edit = true; } }
                 else if (SHNR_E.Checked) { if (Lines.Cells[GC.ID].Value.ToString() == SHNR_Text.Text) { Edit = true; } }
 
-                // When "in selection" is checked, selection alone decides: a selected row is
-                // edited even without a match, and an unselected row is never edited.
-                if (SHNR_IS.Checked && Lines.Selected == true) { Edit = true; }
-                else if (SHNR_IS.Checked) { Edit = false; }
+                // When "in selection" is checked, an unselected row is never edited, and a
+                // selected row only when it matches.
+                if (SHNR_IS.Checked && Lines.Selected == false) { Edit = false; }
                 
                 // Replace changes every occurrence in the cell. For example, with "a" replaced by
-                // "b", "aXa" becomes "bXb". A row picked only by selection is still counted even
-                // if the text is not found.
+                // "b", "aXa" becomes "bXb".
                 if (Edit) { Lines.Cells[GC.ID].Value = Lines.Cells[GC.ID].Value.ToString().Replace(SHNR_Text.Text, SHNR_ST.Text); Count++; }
             }
             SHNR_CC.Text = string.Format("Cells Edited: {0}", Count);
@@ -385,6 +388,9 @@ namespace WellaVo
             int Count = 0;
             // The target column is found by exact name; its ID indexes the row's cells.
             SHNColumn GC = SelectedSHN.SHNColumns.Where(ColumnName => ColumnName.Name == SHNCME_In.Text).FirstOrDefault();
+            // A {Name} that is no column of the grid is refused before any row is changed.
+            string Placeholder = SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}") ? SHNCME_Text.Text.Split('{')[1].Split('}')[0] : null;
+            if (Placeholder != null && !SHN_Grid.Columns.Cast<DataGridViewColumn>().Any(Name => Name.Name.ToLower() == Placeholder.ToLower())) { SetInformation(Color.Red, string.Format("{0} is not a column.", Placeholder)); return; }
             foreach (DataGridViewRow Lines in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(IsVisible => IsVisible.Visible))
             {
                 bool Edit = false;

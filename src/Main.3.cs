@@ -334,11 +334,17 @@ namespace WellaVo
                 return;
             }
 
-            //Check that the To Folder is empty, if it is not notify the user and pick a empty directory.
-            if (Directory.GetFiles(SHNEC_TF.Text).Count() != 0)
+            //Check that a From Folder is chosen.
+            if (SHNEC_FF.Text == String.Empty)
             {
-                // Only files directly in the folder count; subfolders are not checked. An empty
-                // text box makes GetFiles throw here, and nothing catches it.
+                SetInformation(Color.Red, "Please select a From Folder.");
+                return;
+            }
+
+            //Check that the To Folder is chosen and empty, if it is not notify the user and pick a empty directory.
+            if (SHNEC_TF.Text == String.Empty || Directory.GetFiles(SHNEC_TF.Text).Count() != 0)
+            {
+                // Only files directly in the folder count; subfolders are not checked.
                 SetInformation(Color.Red, "Please select a empty directory for the To Folder.");
                 return;
             }
@@ -695,14 +701,12 @@ namespace WellaVo
                     }
                 }
 
-                // With "in selection" ticked, selection replaces the match test. A selected row is
-                // changed even if it did not match, and an unselected matching row is skipped.
-                if (STR_IS.Checked && Row.Selected)
+                // With "in selection" ticked, an unselected matching row is skipped, and a
+                // selected row is changed only when it matches.
+                if (STR_IS.Checked && !Row.Selected)
                 {
-                    CanReplace = true;
+                    CanReplace = false;
                 }
-
-                else if (STR_IS.Checked) { CanReplace = false; }
 
                 if (CanReplace)
                 {

@@ -63,13 +63,14 @@ namespace WellaVo.Tests
         [InlineData("SHNFilter_EW", "ow", "Bow")]
         [InlineData("SHNFilter_C", "o", "Sword,Bow")]
         [InlineData("SHNFilter_E", "Bow", "Bow")]
+        [InlineData("SHNFilter_C", "[", "")]
         public void FilterModes(string Mode, string Text, string Expected)
         {
             Main Form = Shared.OpenItems(Shared.Folder());
             Form.Get<RadioButton>(Mode).Checked = true;
             Form.Get<ComboBox>("SHNFilter_In").SelectedItem = "InxName";
             Form.Get<TextBox>("SHNFilter_Text").Text = Text;
-            Assert.Equal(Expected.Split(','), Column(Form, 1));
+            Assert.Equal(Expected.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), Column(Form, 1));
         }
 
         [Fact]
@@ -121,6 +122,17 @@ namespace WellaVo.Tests
             Form.Call("SHNR_Go_Click");
             Assert.Equal(new[] { "Xword", "Xhield", "Bow" }, Column(Form, 1));
             Assert.Equal("Cells Edited: 2", Form.Get<Label>("SHNR_CC").Text);
+
+            // In selection: of the selected rows, only the matching one is edited.
+            Form.Get<CheckBox>("SHNR_IS").Checked = true;
+            Grid(Form).ClearSelection();
+            Grid(Form).Rows[0].Selected = true;
+            Grid(Form).Rows[2].Selected = true;
+            Form.Get<TextBox>("SHNR_Text").Text = "X";
+            Form.Get<TextBox>("SHNR_ST").Text = "Y";
+            Form.Call("SHNR_Go_Click");
+            Assert.Equal(new[] { "Yword", "Xhield", "Bow" }, Column(Form, 1));
+            Assert.Equal("Cells Edited: 1", Form.Get<Label>("SHNR_CC").Text);
         }
 
         [Fact]
@@ -139,6 +151,10 @@ namespace WellaVo.Tests
             Form.Get<ComboBox>("SHNCME_In").SelectedItem = "Name";
             Form.Get<TextBox>("SHNCME_Text").Text = "{InxName}!";
             Form.Call("SHNCME_Go_Click");
+            Assert.Equal(new[] { "Sword!", "Shield!", "Bow!" }, Column(Form, 2));
+            Form.Get<TextBox>("SHNCME_Text").Text = "{Nope}!";
+            Form.Call("SHNCME_Go_Click");
+            Assert.Equal("Nope is not a column.", Form.Status());
             Assert.Equal(new[] { "Sword!", "Shield!", "Bow!" }, Column(Form, 2));
 
             Form.Get<ComboBox>("SHNCME_In").SelectedItem = "ID";
@@ -208,7 +224,15 @@ namespace WellaVo.Tests
             Form.Call("SHNEC_Go_Click");
             Assert.Equal("Cannot write SHNs to the same directory as they are coming from.", Form.Status());
 
+            Form.Get<TextBox>("SHNEC_TF").Text = "";
+            Form.Call("SHNEC_Go_Click");
+            Assert.Equal("Please select a empty directory for the To Folder.", Form.Status());
+            Form.Get<TextBox>("SHNEC_FF").Text = "";
             Form.Get<TextBox>("SHNEC_TF").Text = To;
+            Form.Call("SHNEC_Go_Click");
+            Assert.Equal("Please select a From Folder.", Form.Status());
+
+            Form.Get<TextBox>("SHNEC_FF").Text = From;
             Form.Call("SHNEC_Go_Click");
             Assert.Equal("3 converted.", Form.Get<Label>("SHNEC_Worked").Text);
             SHNFile Plain = new SHNFile(Path.Combine(To, "Sub", "Other.shn"), Shared.Crypto("NoCrypto"));

@@ -100,6 +100,8 @@ namespace WellaVo.Tests
             Form.Get<ComboBox>("STFilter_In").SelectedItem = "Name";
             Form.Get<TextBox>("STFilter_Text").Text = "ow";
             Assert.Equal(new[] { "Smith" }, Column(Form, 0));
+            Form.Get<TextBox>("STFilter_Text").Text = "[";
+            Assert.Empty(Column(Form, 0));
         }
 
         [Fact]
@@ -155,6 +157,17 @@ namespace WellaVo.Tests
             Form.Get<TextBox>("STR_ST").Text = "Crossbow";
             Form.Call("STR_Go_Click");
             Assert.Equal(new[] { "Sword", "Crossbow" }, Column(Form, 1));
+
+            // In selection: of the selected rows, only the matching one is edited.
+            Form.Get<CheckBox>("STR_IS").Checked = true;
+            Grid(Form).ClearSelection();
+            Grid(Form).Rows[0].Selected = true;
+            Grid(Form).Rows[1].Selected = true;
+            Form.Get<TextBox>("STR_Text").Text = "Sword";
+            Form.Get<TextBox>("STR_ST").Text = "Blade";
+            Form.Call("STR_Go_Click");
+            Assert.Equal(new[] { "Blade", "Crossbow" }, Column(Form, 1));
+            Assert.Equal("Cells Edited: 1", Form.Get<Label>("STR_CC").Text);
 
             Form.Get<ComboBox>("STCME_In").SelectedItem = "Rate";
             Form.Get<RadioButton>("STCME_Add").Checked = true;

@@ -178,6 +178,9 @@ namespace WellaVo
 					// own size.
 					Graphics.DrawImage(Temp, new Rectangle(0, 0, Image.Width, Image.Height), new Rectangle(0, 0, Temp.Width, Temp.Height), GraphicsUnit.Pixel);
 				}
+
+				// The ARGB copy made above is drawn and no longer needed.
+				if (Temp != OverlayImage) { Temp.Dispose(); }
 			}
 
 			// With a null overlay the back image is returned unchanged.
@@ -369,7 +372,9 @@ namespace WellaVo
 					{
 						if (Row.StartsWith("\t"))
 						{
-							String TRow = Row.TrimStart('\t');
+							// A line ending in "\r\n" leaves its '\r' on the last field, so it is
+							// trimmed off.
+							String TRow = Row.TrimStart('\t').TrimEnd('\r');
 							SelectedSHN.Table.Rows.Add(TRow.Split('\t'));
 							SetSHNRowCount(SHN_Grid.Rows.Count);
 						}
@@ -383,15 +388,17 @@ namespace WellaVo
 						{
 							if (Row.StartsWith("\t"))
 							{
-								String TRow = Row.TrimStart('\t');
-								SelectedSHN.Table.Rows.Add(TRow.Split('\t'));
+								String TRow = Row.TrimStart('\t').TrimEnd('\r');
+								// The added row itself is decoded: under a sort or a filter it is
+								// not the grid's last row.
+								DataRow Added = SelectedSHN.Table.Rows.Add(TRow.Split('\t'));
 
 								try
 								{
 									// Each string column is decoded on its own; a cell that does
 									// not parse as hex keeps its raw text instead of ending the
 									// paste.
-									SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[226].Value = HexToString(SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[226].Value.ToString());
+									Added[226] = HexToString(Added[226].ToString());
 								}
 								catch
 								{
@@ -399,7 +406,7 @@ namespace WellaVo
 
 								try
 								{
-									SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[227].Value = HexToString(SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[227].Value.ToString());
+									Added[227] = HexToString(Added[227].ToString());
 								}
 								catch
 								{
@@ -407,7 +414,7 @@ namespace WellaVo
 
 								try
 								{
-									SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[228].Value = HexToString(SHN_Grid.Rows[SHN_Grid.Rows.Count - 1].Cells[228].Value.ToString());
+									Added[228] = HexToString(Added[228].ToString());
 								}
 								catch
 								{
@@ -519,7 +526,9 @@ namespace WellaVo
 							{
 								if (Value != String.Empty)
 								{
-									String Row = Value.TrimStart('\t');
+									// Past the last row, the paste stops.
+									if (Index >= SHN_Grid.Rows.Count) { break; }
+									String Row = Value.TrimStart('\t').TrimEnd('\r');
 
 									if (SelectedSHN.Type != SHNType.STRING_UTF8)
 									{
@@ -543,8 +552,7 @@ namespace WellaVo
 									}
 
 									// Rows hidden by a filter are skipped so the pasted rows land
-									// only on visible rows; if none remain, Index points past the
-									// end and the next write throws.
+									// only on visible rows.
 									Index++;
 
 									// Skip the next values until we've found one that is visible.
@@ -640,8 +648,8 @@ namespace WellaVo
 
 								// The same tab-split clipboard line is written across each
 								// selected cell's row, starting at the column of SelectedCells[0];
-								// a line longer than the columns that remain throws.
-								for (int i = 0, x = ColumnIndex; x < ColumnIndex + Row.Count(); x++)
+								// fields past the last column are dropped.
+								for (int i = 0, x = ColumnIndex; x < ColumnIndex + Row.Count() && x < SHN_Grid.Columns.Count; x++)
 								{
 									SHN_Grid.Rows[Index.RowIndex].Cells[x].Value = Row[i].Trim();
 									i++;
@@ -670,11 +678,14 @@ namespace WellaVo
 								{
 									if (Row != String.Empty)
 									{
+										// Lines below the last row and fields past the last column
+										// are dropped.
+										if (index1 >= SHN_Grid.Rows.Count) { break; }
 										String[] Cells = Row.Split('\t');
 
 										// For UTF-8 tables nothing is written here, but x still
 										// runs to the end of the line.
-										for (int i = 0, x = SHN_Grid.SelectedCells[0].ColumnIndex; x < SHN_Grid.SelectedCells[0].ColumnIndex + Row.Split('\t').Count(); x++)
+										for (int i = 0, x = SHN_Grid.SelectedCells[0].ColumnIndex; x < SHN_Grid.SelectedCells[0].ColumnIndex + Row.Split('\t').Count() && x < SHN_Grid.Columns.Count; x++)
 										{
 											if (SelectedSHN.Type != SHNType.STRING_UTF8)
 											{
@@ -711,10 +722,10 @@ namespace WellaVo
 								{
 									if (Row != String.Empty)
 									{
-										// A hidden row does not advance index1, so the following
-										// clipboard lines are applied again to that same hidden
-										// row and never written; only visible rows take values.
-										if (SHN_Grid.Rows[index1].Visible)
+										// Hidden rows are skipped; lines below the last row are
+										// dropped.
+										while (index1 < SHN_Grid.Rows.Count && !SHN_Grid.Rows[index1].Visible) { index1++; }
+										if (index1 < SHN_Grid.Rows.Count)
 										{
 											SHN_Grid.Rows[index1].Cells[SHN_Grid.SelectedCells[0].ColumnIndex].Value = Row.Trim();
 											index1++;
@@ -784,7 +795,8 @@ namespace WellaVo
 		{
 			if (SelectedSHN.Table.DefaultView.RowFilter != String.Empty)
 			{
-				if (SHN_Grid.SelectedRows.Count == 1)
+				// A header (row -1) is no row and is left alone.
+				if (SHN_Grid.SelectedRows.Count == 1 && Args.RowIndex >= 0)
 				{
 					String RowValues = "";
 

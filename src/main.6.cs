@@ -179,8 +179,9 @@ namespace WellaVo
                 {
                     if (clipLine.StartsWith("\t"))
                     {
-                        // Clip line is whole row.
-                        string TrimClipLine = clipLine.TrimStart('\t');
+                        // Clip line is whole row. A line ending in "\r\n" leaves its '\r' on the
+                        // last field, so it is trimmed off.
+                        string TrimClipLine = clipLine.TrimStart('\t').TrimEnd('\r');
                         // DataRowCollection.Add throws an ArgumentException if a line has more
                         // fields than the table has columns.
                         SelectedST.Tables[ShineTables_T.SelectedIndex].Source.Rows.Add(TrimClipLine.Split('\t'));
@@ -225,7 +226,9 @@ namespace WellaVo
                                     // ends with a newline, so empty entries are skipped.
                                     if (clipLine != String.Empty)
                                     {
-                                        string TrimClipLine = clipLine.TrimStart('\t');
+                                        // Past the last row, the paste stops.
+                                        if (currentRow >= ST_Grid.Rows.Count) { break; }
+                                        string TrimClipLine = clipLine.TrimStart('\t').TrimEnd('\r');
                                         ST_Grid.Rows[currentRow].SetValues(TrimClipLine.Split('\t'));
                                         currentRow++;
                                         // Moves to the next visible row so that rows hidden by the
@@ -293,8 +296,8 @@ namespace WellaVo
                                     string[] splitClipData = clipData.Split('\t');
                                     // Fields run right from pasteColumn. For example, "a\tb"
                                     // pasted into column 2 sets columns 2 and 3 of each row to "a"
-                                    // and "b".
-                                    for (int a = 0, b = pasteColumn; b < pasteColumn + splitClipData.Count(); b++)
+                                    // and "b". Fields past the last column are dropped.
+                                    for (int a = 0, b = pasteColumn; b < pasteColumn + splitClipData.Count() && b < ST_Grid.Columns.Count; b++)
                                     {
                                         // Trim removes surrounding whitespace, including a
                                         // trailing '\r' left over from the '\n' split.
@@ -320,8 +323,11 @@ namespace WellaVo
                                     {
                                         if (clipLine != String.Empty)
                                         {
+                                            // Lines below the last row and fields past the last
+                                            // column are dropped.
+                                            if (currentRow >= ST_Grid.Rows.Count) { break; }
                                             string[] splitClipLine = clipLine.Split('\t');
-                                            for (int a = 0, b = ST_Grid.SelectedCells[0].ColumnIndex; b < ST_Grid.SelectedCells[0].ColumnIndex + clipLine.Split('\t').Count(); b++)
+                                            for (int a = 0, b = ST_Grid.SelectedCells[0].ColumnIndex; b < ST_Grid.SelectedCells[0].ColumnIndex + clipLine.Split('\t').Count() && b < ST_Grid.Columns.Count; b++)
                                             {
                                                 ST_Grid.Rows[currentRow].Cells[b].Value = splitClipLine[a].Trim();
                                                 a++;
@@ -340,15 +346,16 @@ namespace WellaVo
                                 }
                                 else
                                 {
-                                    // Lines without tabs fill the start column downward. The row
-                                    // advances only after a value has been written.
+                                    // Lines without tabs fill the start column downward, skipping
+                                    // hidden rows; lines below the last row are dropped.
                                     string[] splitClipData = clipData.Split('\n');
                                     int currentRow = ST_Grid.SelectedCells[0].RowIndex;
                                     foreach (string clipLine in splitClipData)
                                     {
                                         if (clipLine != String.Empty)
                                         {
-                                            if (ST_Grid.Rows[currentRow].Visible)
+                                            while (currentRow < ST_Grid.Rows.Count && !ST_Grid.Rows[currentRow].Visible) { currentRow++; }
+                                            if (currentRow < ST_Grid.Rows.Count)
                                             {
                                                 ST_Grid.Rows[currentRow].Cells[ST_Grid.SelectedCells[0].ColumnIndex].Value = clipLine.Trim();
                                                 currentRow++;
@@ -366,8 +373,8 @@ namespace WellaVo
         private void ST_Grid_CellDoubleClick(object Sender, DataGridViewCellEventArgs Args)
         {
             // Double-clicking a row while a filter is active clears the filter and then finds the
-            // same row again in the full list.
-            if (SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter != "" && ST_Grid.SelectedRows.Count == 1)
+            // same row again in the full list. A header (row -1) is no row and is left alone.
+            if (SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter != "" && ST_Grid.SelectedRows.Count == 1 && Args.RowIndex >= 0)
             {
                 string data = "";
 

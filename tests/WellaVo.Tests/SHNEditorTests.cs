@@ -300,6 +300,70 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void DoubleClickOnAFilteredRowShowsItInTheWholeTable()
+        {
+            Main Form = Shared.OpenItems(Shared.Folder());
+            Form.Get<ComboBox>("SHNFilter_In").SelectedItem = "InxName";
+            Form.Get<TextBox>("SHNFilter_Text").Text = "Bow";
+            Grid(Form).ClearSelection();
+            Grid(Form).Rows[0].Selected = true;
+            Form.Call("SHN_Grid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, -1));
+            Assert.Equal(new[] { "Bow" }, Column(Form, 1));
+            Form.Call("SHN_Grid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(new[] { "Sword", "Shield", "Bow" }, Column(Form, 1));
+            Assert.True(Grid(Form).Rows[2].Selected);
+        }
+
+        [Fact]
+        public void PasteKeepsToTheGridAndDropsLineEnds()
+        {
+            Main Form = Shared.OpenItems(Shared.Folder());
+            DataTable Table = Form.Get<SHNFile>("SelectedSHN").Table;
+            Action<Keys, string> Paste = (Keys, Text) => { Clipboard.SetText(Text); Form.Call("SHN_Grid_KeyDown", null, new KeyEventArgs(Keys)); };
+            Paste(Keys.Control | Keys.Shift | Keys.V, "\t4\tAxe\tBig Axe\r\n\t5\tMace\tIron Mace\r\n");
+            Assert.Equal(new object[] { 4u, "Axe", "Big Axe" }, Table.Rows[3].ItemArray);
+
+            // Rows pasted over the last row: the one below it is dropped.
+            Grid(Form).ClearSelection();
+            Grid(Form).Rows[4].Selected = true;
+            Paste(Keys.Control | Keys.V, "\t6\tClub\tOak Club\r\n\t7\tStaff\tLong Staff\r\n");
+            Assert.Equal(new object[] { 6u, "Club", "Oak Club" }, Table.Rows[4].ItemArray);
+
+            // A block from the last row's second column: what passes the grid's edge is dropped.
+            Grid(Form).ClearSelection();
+            Grid(Form)[1, 4].Selected = true;
+            Paste(Keys.Control | Keys.V, "P\tQ\tR\nS\tT");
+            Assert.Equal(new object[] { 6u, "P", "Q" }, Table.Rows[4].ItemArray);
+
+            Grid(Form).ClearSelection();
+            Grid(Form)[2, 0].Selected = true;
+            Grid(Form)[2, 1].Selected = true;
+            Paste(Keys.Control | Keys.V, "N\tM");
+            Assert.Equal(new[] { "N", "N", "Long Bow" }, Column(Form, 2).Take(3));
+
+            Grid(Form).ClearSelection();
+            Grid(Form)[2, 4].Selected = true;
+            Paste(Keys.Control | Keys.V, "U\nV");
+            Assert.Equal("U", Table.Rows[4][2]);
+        }
+
+        [Fact]
+        public void PastedUTF16RowsAreDecodedUnderASort()
+        {
+            string Columns = string.Join(",", Enumerable.Range(0, 236).Select(Index => Index >= 226 && Index <= 228 ? "S" + Index + ":26:0" : "C" + Index + ":3:4"));
+            Func<uint, string, object[]> Row = (ID, Text) => Enumerable.Range(0, 236).Select(Index => Index == 0 ? ID : Index >= 226 && Index <= 228 ? (object)Text : 0u).ToArray();
+            Main Form = Shared.Start();
+            Form.Call("OpenSHN", Shared.MakeSHN(Path.Combine(Shared.Folder(), "Text.shn"), 16, Columns, Row(1u, "Ab"), Row(2u, "Cd")));
+            Form.Call("SHN_Grid_ColumnHeaderMouseClick", null, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            Grid(Form).ClearSelection();
+            Grid(Form).Rows[0].Selected = true;
+            Form.Call("SHN_Grid_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.C));
+            Form.Call("SHN_Grid_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.Shift | Keys.V));
+            DataTable Table = Form.Get<SHNFile>("SelectedSHN").Table;
+            Assert.Equal(new[] { "Ab", "Cd", "Ab" }, Table.Rows.Cast<DataRow>().Select(Added => (string)Added[227]));
+        }
+
+        [Fact]
         public void DeleteRemovesSelectedRows()
         {
             string Folder = Shared.Folder();

@@ -177,6 +177,54 @@ namespace WellaVo.Tests
         }
 
         [Fact]
+        public void DoubleClickOnAFilteredRowShowsItInTheWholeTable()
+        {
+            Main Form = Open(Write(Shared.Folder()));
+            Form.Get<ComboBox>("STFilter_In").SelectedItem = "Name";
+            Form.Get<TextBox>("STFilter_Text").Text = "ow";
+            Grid(Form).ClearSelection();
+            Grid(Form).Rows[0].Selected = true;
+            Form.Call("ST_Grid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, -1));
+            Assert.Equal(new[] { "Smith" }, Column(Form, 0));
+            Form.Call("ST_Grid_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(new[] { "Guard", "Smith" }, Column(Form, 0));
+            Assert.True(Grid(Form).Rows[1].Selected);
+        }
+
+        [Fact]
+        public void PasteKeepsToTheGridAndDropsLineEnds()
+        {
+            Main Form = Open(Write(Shared.Folder()));
+            DataTable Table = Form.Get<ShineTable>("SelectedST").Tables[0].Source;
+            Action<Keys, string> Paste = (Keys, Text) => { Clipboard.SetText(Text); Form.Call("ST_Grid_KeyDown", null, new KeyEventArgs(Keys)); };
+            Paste(Keys.Control | Keys.Shift | Keys.V, "\tCook\tPan\t5\r\n");
+            Assert.Equal(new object[] { "Cook", "Pan", "5" }, Table.Rows[2].ItemArray);
+
+            // Rows pasted over the last row: the one below it is dropped.
+            Grid(Form).ClearSelection();
+            Grid(Form).Rows[2].Selected = true;
+            Paste(Keys.Control | Keys.V, "\tBaker\tBread\t6\r\n\tMiner\tPick\t7\r\n");
+            Assert.Equal(new object[] { "Baker", "Bread", "6" }, Table.Rows[2].ItemArray);
+
+            // A block from the last row's second column: what passes the grid's edge is dropped.
+            Grid(Form).ClearSelection();
+            Grid(Form)[1, 2].Selected = true;
+            Paste(Keys.Control | Keys.V, "P\tQ\tR\nS\tT");
+            Assert.Equal(new object[] { "Baker", "P", "Q" }, Table.Rows[2].ItemArray);
+
+            Grid(Form).ClearSelection();
+            Grid(Form)[2, 0].Selected = true;
+            Grid(Form)[2, 1].Selected = true;
+            Paste(Keys.Control | Keys.V, "N\tM");
+            Assert.Equal(new[] { "N", "N", "Q" }, Column(Form, 2));
+
+            Grid(Form).ClearSelection();
+            Grid(Form)[2, 2].Selected = true;
+            Paste(Keys.Control | Keys.V, "U\nV");
+            Assert.Equal("U", Table.Rows[2][2]);
+        }
+
+        [Fact]
         public void FilterWithTextShowsRowsAndRemovesMissingLines()
         {
             Main Form = Open(Write(Shared.Folder()));

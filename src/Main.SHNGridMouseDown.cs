@@ -37,7 +37,7 @@ namespace WellaVo
             // fully selected. A selection of separate cells has zero selected rows and falls
             // through to the cell branch. Only the right button toggles highlighting; other
             // buttons go straight to the quest refresh below.
-            if (this.SHN_Grid.SelectedRows.Count >= 1 && Args.Button == System.Windows.Forms.MouseButtons.Right)
+            if (this.SHN_Grid.SelectedRows.Count >= 1 && Args.Button == MouseButtons.Right)
             {
                 // This counts rows that hold at least one green cell, not the number of green
                 // cells.
@@ -47,7 +47,7 @@ namespace WellaVo
                 {
                     foreach (DataGridViewCell Column in Row.Cells)
                     {
-                        if (Column.Style.BackColor == System.Drawing.Color.ForestGreen)
+                        if (Column.Style.BackColor == Color.ForestGreen)
                         {
                             GCv0++;
                             // The break makes a row count once, however many of its cells are
@@ -67,25 +67,25 @@ namespace WellaVo
                         // every cell in all three rows turns green. Only when all 3 rows hold
                         // green (GCv0 = 3) do green cells turn white. Cells that are not green in
                         // those rows still go through the else branch and turn green.
-                        if (Column.Style.BackColor == System.Drawing.Color.ForestGreen && GCv0 == SHN_Grid.SelectedRows.Count)
+                        if (Column.Style.BackColor == Color.ForestGreen && GCv0 == SHN_Grid.SelectedRows.Count)
                         {
-                            Column.Style.BackColor = System.Drawing.Color.White;
+                            Column.Style.BackColor = Color.White;
                         }
                         else
                         {
-                            Column.Style.BackColor = System.Drawing.Color.ForestGreen;
+                            Column.Style.BackColor = Color.ForestGreen;
                         }
                     }
                 }
             }
-            else if (this.SHN_Grid.SelectedCells.Count >= 1 && Args.Button == System.Windows.Forms.MouseButtons.Right)
+            else if (this.SHN_Grid.SelectedCells.Count >= 1 && Args.Button == MouseButtons.Right)
             {
                 // In cell mode each green cell is counted on its own, with no per-row grouping.
                 int GCv1 = 0;
 
                 foreach (DataGridViewCell Row in this.SHN_Grid.SelectedCells)
                 {
-                    if (Row.Style.BackColor == System.Drawing.Color.ForestGreen)
+                    if (Row.Style.BackColor == Color.ForestGreen)
                     {
                         GCv1++;
                     }
@@ -96,20 +96,20 @@ namespace WellaVo
                     // Highlighting clears only when the whole selection is already green. With 4
                     // cells selected and 4 green, all turn white. With 3 green, all four turn
                     // green, so a mixed selection first becomes fully green.
-                    if (Row.Style.BackColor == System.Drawing.Color.ForestGreen && GCv1 == SHN_Grid.SelectedCells.Count)
+                    if (Row.Style.BackColor == Color.ForestGreen && GCv1 == SHN_Grid.SelectedCells.Count)
                     {
-                        Row.Style.BackColor = System.Drawing.Color.White;
+                        Row.Style.BackColor = Color.White;
                     }
                     else
                     {
-                        Row.Style.BackColor = System.Drawing.Color.ForestGreen;
+                        Row.Style.BackColor = Color.ForestGreen;
                     }
                 }
             }
 
             // The quest refresh is separate from the highlight toggle and runs on every click. For
             // tables of any other type, the quest panels keep whatever they showed before.
-            if ((int)SelectedSHN.Type == 217)
+            if (SelectedSHN.Type == SHNType.Quest)
             {
                 // QuestHeader chooses which column layout the quest row uses. Only 4 and 6 are
                 // handled; any other value leaves the panels unchanged.

@@ -19,7 +19,7 @@ using TXT;
 
 namespace WellaVo
 {
-    public partial class Main : System.Windows.Forms.Form
+    public partial class Main : Form
     {
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace WellaVo
                 // left as it is.
                 if (SHNIVS.Checked == true)
                 {
-                    if (SelectedSHN.Type == SHN.SHNType.ukn138)
+                    if (SelectedSHN.Type == SHNType.ukn138)
                     {
                         SHNIV_Panel.Visible = true;
                     }
@@ -269,7 +269,7 @@ namespace WellaVo
                 }
 
                 // The SHNDE_BP button is shown only for the listed table types.
-                if (SelectedSHN.Type == SHN.SHNType.ukn218 || SelectedSHN.Type == SHN.SHNType.ukn138 || SelectedSHN.Type == SHN.SHNType.ukn14 || SelectedSHN.Type == SHN.SHNType.ukn52 || SelectedSHN.Type == SHN.SHNType.ukn3 || SelectedSHN.Type == SHN.SHNType.ukn205 || SelectedSHN.Type == SHN.SHNType.ukn132 || SelectedSHN.Type == SHN.SHNType.ukn198 || SelectedSHN.Type == SHN.SHNType.Quest)
+                if (SelectedSHN.Type == SHNType.ukn218 || SelectedSHN.Type == SHNType.ukn138 || SelectedSHN.Type == SHNType.ukn14 || SelectedSHN.Type == SHNType.ukn52 || SelectedSHN.Type == SHNType.ukn3 || SelectedSHN.Type == SHNType.ukn205 || SelectedSHN.Type == SHNType.ukn132 || SelectedSHN.Type == SHNType.ukn198 || SelectedSHN.Type == SHNType.Quest)
                 {
                     SHNDE_BP.Visible = true;
                 }
@@ -307,7 +307,7 @@ namespace WellaVo
 
                 // For quest tables, titles and names are looked up in QuestDialog, MobInfo and
                 // ItemInfo files in the same folder.
-                if (SelectedSHN.Type == SHN.SHNType.Quest)
+                if (SelectedSHN.Type == SHNType.Quest)
                 {
                     // One decryption method, picked by the current SHNCrypt_List entry, is shared
                     // by all three sibling files opened below.
@@ -323,11 +323,11 @@ namespace WellaVo
                         // others as ISO-8859-1, which maps each byte 0-255 to one character.
                         if (QuestDialogSHN.Type == SHNType.ro247)
                         {
-                            QuestDialogSHN.SHNEncoding = System.Text.Encoding.ASCII;
+                            QuestDialogSHN.SHNEncoding = Encoding.ASCII;
                         }
                         else
                         {
-                            QuestDialogSHN.SHNEncoding = System.Text.Encoding.GetEncoding("ISO-8859-1");
+                            QuestDialogSHN.SHNEncoding = Encoding.GetEncoding("ISO-8859-1");
                         }
                         // Quest-typed files need ReadQuest. Every other type goes through Read.
                         if (QuestDialogSHN.Type != SHNType.Quest)
@@ -370,11 +370,11 @@ namespace WellaVo
                         MobInfoSHN = new SHNFile(SelectedSHN.LoadPath.Replace(Path.GetFileName(SelectedSHN.LoadPath), "MobInfo.shn"), SelectedMethod);
                         if (MobInfoSHN.Type == SHNType.ro247)
                         {
-                            MobInfoSHN.SHNEncoding = System.Text.Encoding.ASCII;
+                            MobInfoSHN.SHNEncoding = Encoding.ASCII;
                         }
                         else
                         {
-                            MobInfoSHN.SHNEncoding = System.Text.Encoding.GetEncoding("ISO-8859-1");
+                            MobInfoSHN.SHNEncoding = Encoding.GetEncoding("ISO-8859-1");
                         }
                         if (MobInfoSHN.Type != SHNType.Quest)
                         {
@@ -494,11 +494,11 @@ namespace WellaVo
                         ItemInfoSHN = new SHNFile(SelectedSHN.LoadPath.Replace(Path.GetFileName(SelectedSHN.LoadPath), "ItemInfo.shn"), SelectedMethod);
                         if (ItemInfoSHN.Type == SHNType.ro247)
                         {
-                            ItemInfoSHN.SHNEncoding = System.Text.Encoding.ASCII;
+                            ItemInfoSHN.SHNEncoding = Encoding.ASCII;
                         }
                         else
                         {
-                            ItemInfoSHN.SHNEncoding = System.Text.Encoding.GetEncoding("ISO-8859-1");
+                            ItemInfoSHN.SHNEncoding = Encoding.GetEncoding("ISO-8859-1");
                         }
                         if (ItemInfoSHN.Type != SHNType.Quest)
                         {
@@ -906,7 +906,7 @@ namespace WellaVo
                 // A click handler is invoked only when its checked state differs from the one
                 // wanted for this table type. Quest tables want ST and ST2 off and STQ on. Other
                 // tables want ST on and STQ off and leave ST2 as it is.
-                if (SelectedSHN.Type == SHN.SHNType.Quest)
+                if (SelectedSHN.Type == SHNType.Quest)
                 {
                     if (SHN_ST.Checked == true)
                     {

@@ -41,17 +41,17 @@ namespace WellaVo
             {
                 // This counts rows that hold at least one green cell, not the number of green
                 // cells.
-                int GCv0 = 0;
+                int GreenRows = 0;
 
                 foreach (DataGridViewRow Row in this.SHN_Grid.SelectedRows)
                 {
-                    foreach (DataGridViewCell Column in Row.Cells)
+                    foreach (DataGridViewCell Cell in Row.Cells)
                     {
-                        if (Column.Style.BackColor == Color.ForestGreen)
+                        if (Cell.Style.BackColor == Color.ForestGreen)
                         {
-                            GCv0++;
+                            GreenRows++;
                             // The break makes a row count once, however many of its cells are
-                            // green, so GCv0 can never exceed the number of selected rows.
+                            // green, so GreenRows can never exceed the number of selected rows.
                             break;
                         }
                     }
@@ -61,19 +61,19 @@ namespace WellaVo
                 // the counting loop would change colors before every row had been checked.
                 foreach (DataGridViewRow Row in this.SHN_Grid.SelectedRows)
                 {
-                    foreach (DataGridViewCell Column in Row.Cells)
+                    foreach (DataGridViewCell Cell in Row.Cells)
                     {
-                        // With 3 rows selected and 2 of them holding green, GCv0 is 2, not 3, so
-                        // every cell in all three rows turns green. Only when all 3 rows hold
-                        // green (GCv0 = 3) do green cells turn white. Cells that are not green in
-                        // those rows still go through the else branch and turn green.
-                        if (Column.Style.BackColor == Color.ForestGreen && GCv0 == SHN_Grid.SelectedRows.Count)
+                        // With 3 rows selected and 2 of them holding green, GreenRows is 2, not
+                        // 3, so every cell in all three rows turns green. Only when all 3 rows
+                        // hold green (GreenRows = 3) do green cells turn white. Cells that are not
+                        // green in those rows still go through the else branch and turn green.
+                        if (Cell.Style.BackColor == Color.ForestGreen && GreenRows == SHN_Grid.SelectedRows.Count)
                         {
-                            Column.Style.BackColor = Color.White;
+                            Cell.Style.BackColor = Color.White;
                         }
                         else
                         {
-                            Column.Style.BackColor = Color.ForestGreen;
+                            Cell.Style.BackColor = Color.ForestGreen;
                         }
                     }
                 }
@@ -81,28 +81,28 @@ namespace WellaVo
             else if (this.SHN_Grid.SelectedCells.Count >= 1 && Args.Button == MouseButtons.Right)
             {
                 // In cell mode each green cell is counted on its own, with no per-row grouping.
-                int GCv1 = 0;
+                int GreenCells = 0;
 
-                foreach (DataGridViewCell Row in this.SHN_Grid.SelectedCells)
+                foreach (DataGridViewCell Cell in this.SHN_Grid.SelectedCells)
                 {
-                    if (Row.Style.BackColor == Color.ForestGreen)
+                    if (Cell.Style.BackColor == Color.ForestGreen)
                     {
-                        GCv1++;
+                        GreenCells++;
                     }
                 }
 
-                foreach (DataGridViewCell Row in this.SHN_Grid.SelectedCells)
+                foreach (DataGridViewCell Cell in this.SHN_Grid.SelectedCells)
                 {
                     // Highlighting clears only when the whole selection is already green. With 4
                     // cells selected and 4 green, all turn white. With 3 green, all four turn
                     // green, so a mixed selection first becomes fully green.
-                    if (Row.Style.BackColor == Color.ForestGreen && GCv1 == SHN_Grid.SelectedCells.Count)
+                    if (Cell.Style.BackColor == Color.ForestGreen && GreenCells == SHN_Grid.SelectedCells.Count)
                     {
-                        Row.Style.BackColor = Color.White;
+                        Cell.Style.BackColor = Color.White;
                     }
                     else
                     {
-                        Row.Style.BackColor = Color.ForestGreen;
+                        Cell.Style.BackColor = Color.ForestGreen;
                     }
                 }
             }
@@ -127,7 +127,7 @@ namespace WellaVo
                             // throw here and all end in the catch: no match (FirstOrDefault
                             // returns null), a null cell value, a header click (row index -1), or
                             // a grid with too few columns.
-                            SHNQ_TV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[1].Value.ToString()).FirstOrDefault().ItemArray[1].ToString();
+                            SHNQ_TV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[1].Value.ToString()).FirstOrDefault().ItemArray[1].ToString();
                         }
                         catch
                         {
@@ -138,7 +138,7 @@ namespace WellaVo
                         {
                             // The description uses the same dialog table, keyed by grid column 2
                             // instead of column 1.
-                            SHNQ_DV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[2].Value.ToString()).FirstOrDefault().ItemArray[1].ToString();
+                            SHNQ_DV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[2].Value.ToString()).FirstOrDefault().ItemArray[1].ToString();
                         }
                         catch
                         {
@@ -152,305 +152,305 @@ namespace WellaVo
                     {
                         // Each slot string is always overwritten by either a name or a NOT FOUND
                         // text, so the empty start value never reaches the panel.
-                        string Mv0 = string.Empty;
-                        string Mv1 = string.Empty;
-                        string Mv2 = string.Empty;
-                        string Mv3 = string.Empty;
-                        string Mv4 = string.Empty;
+                        string Mob0 = string.Empty;
+                        string Mob1 = string.Empty;
+                        string Mob2 = string.Empty;
+                        string Mob3 = string.Empty;
+                        string Mob4 = string.Empty;
 
                         try
                         {
                             // In this layout, mob slot n is keyed by grid column 20 + 5n: 20, 25,
                             // 30, 35, 40. The displayed name comes from column 2 of the matching
                             // mob row, not column 1 as in the dialog table.
-                            Mv0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[20].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[20].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
                             // Each slot fails on its own, so one missing mob does not hide the
                             // others.
-                            Mv0 = "Mob 0: NOT FOUND";
+                            Mob0 = "Mob 0: NOT FOUND";
                         }
 
                         try
                         {
-                            Mv1 = "Mob 1: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[25].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob1 = "Mob 1: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[25].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv1 = "Mob 1: NOT FOUND";
+                            Mob1 = "Mob 1: NOT FOUND";
                         }
 
                         try
                         {
-                            Mv2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[30].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[30].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv2 = "Mob 2: NOT FOUND";
+                            Mob2 = "Mob 2: NOT FOUND";
                         }
 
                         try
                         {
-                            Mv3 = "Mob 3: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[35].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob3 = "Mob 3: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[35].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv3 = "Mob 3: NOT FOUND";
+                            Mob3 = "Mob 3: NOT FOUND";
                         }
 
                         try
                         {
-                            Mv4 = "Mob 4: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[40].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob4 = "Mob 4: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[40].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv4 = "Mob 4: NOT FOUND";
+                            Mob4 = "Mob 4: NOT FOUND";
                         }
 
                         // The whole Lines array is replaced at once, which always gives exactly
                         // five lines in slot order.
-                        SHNQ_MN.Lines = new string[] { Mv0, Mv1, Mv2, Mv3, Mv4 };
+                        SHNQ_MN.Lines = new string[] { Mob0, Mob1, Mob2, Mob3, Mob4 };
                     }
 
                     // Rewards are also resolved through ItemInfoSHN, so when the item table is not
                     // loaded, neither the item panel nor the reward panel changes.
                     if (ItemInfoSHN != null)
                     {
-                        string Mn0 = string.Empty;
-                        string Mn1 = string.Empty;
-                        string Mn2 = string.Empty;
-                        string Mn3 = string.Empty;
-                        string Mn4 = string.Empty;
-                        string Mn5 = string.Empty;
-                        string Mn6 = string.Empty;
-                        string Mn7 = string.Empty;
-                        string Mn8 = string.Empty;
-                        string Mn9 = string.Empty;
+                        string Item0 = string.Empty;
+                        string Item1 = string.Empty;
+                        string Item2 = string.Empty;
+                        string Item3 = string.Empty;
+                        string Item4 = string.Empty;
+                        string Item5 = string.Empty;
+                        string Item6 = string.Empty;
+                        string Item7 = string.Empty;
+                        string Item8 = string.Empty;
+                        string Item9 = string.Empty;
 
                         try
                         {
                             // Item slot n is keyed by grid column 45 + 4n, for n from 0 to 9; slot
                             // 9 reads column 81. The name is taken from column 2 of the item row.
-                            Mn0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[45].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[45].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn0 = "Item 0: NOT FOUND";
+                            Item0 = "Item 0: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn1 = "Item 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[49].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item1 = "Item 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[49].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn1 = "Item 1: NOT FOUND";
+                            Item1 = "Item 1: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn2 = "Item 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[53].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item2 = "Item 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[53].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn2 = "Item 2: NOT FOUND";
+                            Item2 = "Item 2: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn3 = "Item 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[57].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item3 = "Item 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[57].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn3 = "Item 3: NOT FOUND";
+                            Item3 = "Item 3: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn4 = "Item 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[61].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item4 = "Item 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[61].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn4 = "Item 4: NOT FOUND";
+                            Item4 = "Item 4: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn5 = "Item 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[65].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item5 = "Item 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[65].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn5 = "Item 5: NOT FOUND";
+                            Item5 = "Item 5: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn6 = "Item 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[69].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item6 = "Item 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[69].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn6 = "Item 6: NOT FOUND";
+                            Item6 = "Item 6: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn7 = "Item 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[73].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item7 = "Item 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[73].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn7 = "Item 7: NOT FOUND";
+                            Item7 = "Item 7: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn8 = "Item 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[77].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item8 = "Item 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[77].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn8 = "Item 8: NOT FOUND";
+                            Item8 = "Item 8: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn9 = "Item 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[81].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item9 = "Item 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[81].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn9 = "Item 9: NOT FOUND";
+                            Item9 = "Item 9: NOT FOUND";
                         }
 
                         // This always holds ten lines, one per item slot, even when some of them
                         // are NOT FOUND.
-                        SHNQ_IN.Lines = new string[] { Mn0, Mn1, Mn2, Mn3, Mn4, Mn5, Mn6, Mn7, Mn8, Mn9 };
+                        SHNQ_IN.Lines = new string[] { Item0, Item1, Item2, Item3, Item4, Item5, Item6, Item7, Item8, Item9 };
 
                         // Reward slots reuse the item table for their names, but they read a
                         // separate block of grid columns.
-                        string Rn0 = string.Empty;
-                        string Rn1 = string.Empty;
-                        string Rn2 = string.Empty;
-                        string Rn3 = string.Empty;
-                        string Rn4 = string.Empty;
-                        string Rn5 = string.Empty;
-                        string Rn6 = string.Empty;
-                        string Rn7 = string.Empty;
-                        string Rn8 = string.Empty;
-                        string Rn9 = string.Empty;
-                        string Rn10 = string.Empty;
-                        string Rn11 = string.Empty;
+                        string Reward0 = string.Empty;
+                        string Reward1 = string.Empty;
+                        string Reward2 = string.Empty;
+                        string Reward3 = string.Empty;
+                        string Reward4 = string.Empty;
+                        string Reward5 = string.Empty;
+                        string Reward6 = string.Empty;
+                        string Reward7 = string.Empty;
+                        string Reward8 = string.Empty;
+                        string Reward9 = string.Empty;
+                        string Reward10 = string.Empty;
+                        string Reward11 = string.Empty;
 
                         try
                         {
                             // Reward slot n is keyed by grid column 157 + 6n, for n from 0 to 11;
                             // slot 11 reads column 223.
-                            Rn0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[157].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[157].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn0 = "Reward 0: NOT FOUND";
+                            Reward0 = "Reward 0: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn1 = "Reward 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[163].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward1 = "Reward 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[163].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn1 = "Reward 1: NOT FOUND";
+                            Reward1 = "Reward 1: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn2 = "Reward 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[169].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward2 = "Reward 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[169].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn2 = "Reward 2: NOT FOUND";
+                            Reward2 = "Reward 2: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[175].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[175].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn3 = "Reward 3: NOT FOUND";
+                            Reward3 = "Reward 3: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[181].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[181].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn4 = "Reward 4: NOT FOUND";
+                            Reward4 = "Reward 4: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[187].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[187].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn5 = "Reward 5: NOT FOUND";
+                            Reward5 = "Reward 5: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[193].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[193].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn6 = "Reward 6: NOT FOUND";
+                            Reward6 = "Reward 6: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[199].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[199].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn7 = "Reward 7: NOT FOUND";
+                            Reward7 = "Reward 7: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[205].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[205].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn8 = "Reward 8: NOT FOUND";
+                            Reward8 = "Reward 8: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[211].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[211].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn9 = "Reward 9: NOT FOUND";
+                            Reward9 = "Reward 9: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[217].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[217].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn10 = "Reward 10: NOT FOUND";
+                            Reward10 = "Reward 10: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[223].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[223].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn11 = "Reward 11: NOT FOUND";
+                            Reward11 = "Reward 11: NOT FOUND";
                         }
 
                         // Twelve lines, one per reward slot, in slot order.
-                        SHNQ_RN.Lines = new string[] { Rn0, Rn1, Rn2, Rn3, Rn4, Rn5, Rn6, Rn7, Rn8, Rn9, Rn10, Rn11 };
+                        SHNQ_RN.Lines = new string[] { Reward0, Reward1, Reward2, Reward3, Reward4, Reward5, Reward6, Reward7, Reward8, Reward9, Reward10, Reward11 };
                     }
                 }
                 else if (SelectedSHN.QuestHeader == 6)
@@ -461,7 +461,7 @@ namespace WellaVo
                     {
                         try
                         {
-                            SHNQ_TV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[1].Value.ToString()).FirstOrDefault().ItemArray[1].ToString();
+                            SHNQ_TV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[1].Value.ToString()).FirstOrDefault().ItemArray[1].ToString();
                         }
                         catch
                         {
@@ -470,7 +470,7 @@ namespace WellaVo
 
                         try
                         {
-                            SHNQ_DV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[2].Value.ToString()).FirstOrDefault().ItemArray[1].ToString();
+                            SHNQ_DV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[2].Value.ToString()).FirstOrDefault().ItemArray[1].ToString();
                         }
                         catch
                         {
@@ -480,299 +480,299 @@ namespace WellaVo
 
                     if (MobInfoSHN != null)
                     {
-                        string Mv0 = string.Empty;
-                        string Mv1 = string.Empty;
-                        string Mv2 = string.Empty;
-                        string Mv3 = string.Empty;
-                        string Mv4 = string.Empty;
+                        string Mob0 = string.Empty;
+                        string Mob1 = string.Empty;
+                        string Mob2 = string.Empty;
+                        string Mob3 = string.Empty;
+                        string Mob4 = string.Empty;
 
                         try
                         {
                             // Under header 6, mob slot n is keyed by grid column 23 + 7n: 23,
                             // 30, 37, 44, 51.
-                            Mv0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[23].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[23].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv0 = "Mob 0: NOT FOUND";
+                            Mob0 = "Mob 0: NOT FOUND";
                         }
 
                         try
                         {
-                            Mv1 = "Mob 1: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[30].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob1 = "Mob 1: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[30].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv1 = "Mob 1: NOT FOUND";
+                            Mob1 = "Mob 1: NOT FOUND";
                         }
 
                         try
                         {
-                            Mv2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[37].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[37].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv2 = "Mob 2: NOT FOUND";
+                            Mob2 = "Mob 2: NOT FOUND";
                         }
 
                         try
                         {
-                            Mv3 = "Mob 3: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[44].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob3 = "Mob 3: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[44].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv3 = "Mob 3: NOT FOUND";
+                            Mob3 = "Mob 3: NOT FOUND";
                         }
 
                         try
                         {
-                            Mv4 = "Mob 4: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[51].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Mob4 = "Mob 4: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[51].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mv4 = "Mob 4: NOT FOUND";
+                            Mob4 = "Mob 4: NOT FOUND";
                         }
 
-                        SHNQ_MN.Lines = new string[] { Mv0, Mv1, Mv2, Mv3, Mv4 };
+                        SHNQ_MN.Lines = new string[] { Mob0, Mob1, Mob2, Mob3, Mob4 };
                     }
 
                     if (ItemInfoSHN != null)
                     {
-                        string Mn0 = string.Empty;
-                        string Mn1 = string.Empty;
-                        string Mn2 = string.Empty;
-                        string Mn3 = string.Empty;
-                        string Mn4 = string.Empty;
-                        string Mn5 = string.Empty;
-                        string Mn6 = string.Empty;
-                        string Mn7 = string.Empty;
-                        string Mn8 = string.Empty;
-                        string Mn9 = string.Empty;
+                        string Item0 = string.Empty;
+                        string Item1 = string.Empty;
+                        string Item2 = string.Empty;
+                        string Item3 = string.Empty;
+                        string Item4 = string.Empty;
+                        string Item5 = string.Empty;
+                        string Item6 = string.Empty;
+                        string Item7 = string.Empty;
+                        string Item8 = string.Empty;
+                        string Item9 = string.Empty;
 
                         try
                         {
                             // Under header 6, item slot n is keyed by grid column 58 + 4n, for n
                             // from 0 to 9; slot 9 reads column 94. That is 13 columns past the
                             // matching item slot under header 4.
-                            Mn0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[58].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[58].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn0 = "Item 0: NOT FOUND";
+                            Item0 = "Item 0: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn1 = "Item 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[62].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item1 = "Item 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[62].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn1 = "Item 1: NOT FOUND";
+                            Item1 = "Item 1: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn2 = "Item 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[66].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item2 = "Item 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[66].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn2 = "Item 2: NOT FOUND";
+                            Item2 = "Item 2: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn3 = "Item 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[70].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item3 = "Item 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[70].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn3 = "Item 3: NOT FOUND";
+                            Item3 = "Item 3: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn4 = "Item 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[74].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item4 = "Item 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[74].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn4 = "Item 4: NOT FOUND";
+                            Item4 = "Item 4: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn5 = "Item 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[78].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item5 = "Item 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[78].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn5 = "Item 5: NOT FOUND";
+                            Item5 = "Item 5: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn6 = "Item 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[82].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item6 = "Item 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[82].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn6 = "Item 6: NOT FOUND";
+                            Item6 = "Item 6: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn7 = "Item 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[86].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item7 = "Item 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[86].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn7 = "Item 7: NOT FOUND";
+                            Item7 = "Item 7: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn8 = "Item 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[90].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item8 = "Item 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[90].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn8 = "Item 8: NOT FOUND";
+                            Item8 = "Item 8: NOT FOUND";
                         }
 
                         try
                         {
-                            Mn9 = "Item 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[94].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Item9 = "Item 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[94].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Mn9 = "Item 9: NOT FOUND";
+                            Item9 = "Item 9: NOT FOUND";
                         }
 
                         // Ten lines again, so the item panel has the same shape under both
                         // headers.
-                        SHNQ_IN.Lines = new string[] { Mn0, Mn1, Mn2, Mn3, Mn4, Mn5, Mn6, Mn7, Mn8, Mn9 };
+                        SHNQ_IN.Lines = new string[] { Item0, Item1, Item2, Item3, Item4, Item5, Item6, Item7, Item8, Item9 };
 
-                        string Rn0 = string.Empty;
-                        string Rn1 = string.Empty;
-                        string Rn2 = string.Empty;
-                        string Rn3 = string.Empty;
-                        string Rn4 = string.Empty;
-                        string Rn5 = string.Empty;
-                        string Rn6 = string.Empty;
-                        string Rn7 = string.Empty;
-                        string Rn8 = string.Empty;
-                        string Rn9 = string.Empty;
-                        string Rn10 = string.Empty;
-                        string Rn11 = string.Empty;
+                        string Reward0 = string.Empty;
+                        string Reward1 = string.Empty;
+                        string Reward2 = string.Empty;
+                        string Reward3 = string.Empty;
+                        string Reward4 = string.Empty;
+                        string Reward5 = string.Empty;
+                        string Reward6 = string.Empty;
+                        string Reward7 = string.Empty;
+                        string Reward8 = string.Empty;
+                        string Reward9 = string.Empty;
+                        string Reward10 = string.Empty;
+                        string Reward11 = string.Empty;
 
                         try
                         {
                             // Under header 6, reward slot n is keyed by grid column 170 + 6n, for
                             // n from 0 to 11; slot 11 reads column 236.
-                            Rn0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[170].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[170].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn0 = "Reward 0: NOT FOUND";
+                            Reward0 = "Reward 0: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn1 = "Reward 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[176].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward1 = "Reward 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[176].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn1 = "Reward 1: NOT FOUND";
+                            Reward1 = "Reward 1: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn2 = "Reward 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[182].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward2 = "Reward 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[182].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn2 = "Reward 2: NOT FOUND";
+                            Reward2 = "Reward 2: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[188].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[188].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn3 = "Reward 3: NOT FOUND";
+                            Reward3 = "Reward 3: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[194].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[194].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn4 = "Reward 4: NOT FOUND";
+                            Reward4 = "Reward 4: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[200].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[200].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn5 = "Reward 5: NOT FOUND";
+                            Reward5 = "Reward 5: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[206].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[206].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn6 = "Reward 6: NOT FOUND";
+                            Reward6 = "Reward 6: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[212].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[212].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn7 = "Reward 7: NOT FOUND";
+                            Reward7 = "Reward 7: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[218].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[218].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn8 = "Reward 8: NOT FOUND";
+                            Reward8 = "Reward 8: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[224].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[224].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn9 = "Reward 9: NOT FOUND";
+                            Reward9 = "Reward 9: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[230].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[230].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn10 = "Reward 10: NOT FOUND";
+                            Reward10 = "Reward 10: NOT FOUND";
                         }
 
                         try
                         {
-                            Rn11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => ItemArray.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[236].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
+                            Reward11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => Row.ItemArray[0].ToString() == SHN_Grid.Rows[Args.RowIndex].Cells[236].Value.ToString()).FirstOrDefault().ItemArray[2].ToString();
                         }
                         catch
                         {
-                            Rn11 = "Reward 11: NOT FOUND";
+                            Reward11 = "Reward 11: NOT FOUND";
                         }
 
                         // Each lookup scans its linked table from the top, so one click under
                         // either header can scan up to 29 times (2 titles, 5 mobs, 10 items, 12
                         // rewards).
-                        SHNQ_RN.Lines = new string[] { Rn0, Rn1, Rn2, Rn3, Rn4, Rn5, Rn6, Rn7, Rn8, Rn9, Rn10, Rn11 };
+                        SHNQ_RN.Lines = new string[] { Reward0, Reward1, Reward2, Reward3, Reward4, Reward5, Reward6, Reward7, Reward8, Reward9, Reward10, Reward11 };
                     }
                 }
             }

@@ -344,7 +344,7 @@ namespace WellaVo
                             // against column 0 of QuestDialog, and column 1 of the match is shown.
                             // An empty grid, a null cell or no match (FirstOrDefault returns null)
                             // all throw, and the catch shows the placeholder instead.
-                            SHNQ_TV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[1].Value.ToString())).FirstOrDefault().ItemArray[1].ToString();
+                            SHNQ_TV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[1].Value.ToString())).FirstOrDefault().ItemArray[1].ToString();
                         }
                         catch
                         {
@@ -352,7 +352,7 @@ namespace WellaVo
                         }
                         try
                         {
-                            SHNQ_DV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[2].Value.ToString())).FirstOrDefault().ItemArray[1].ToString();
+                            SHNQ_DV.Text = QuestDialogSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[2].Value.ToString())).FirstOrDefault().ItemArray[1].ToString();
                         }
                         catch
                         {
@@ -398,7 +398,7 @@ namespace WellaVo
                             {
                                 // Header 4 layout: the mob ids sit every fifth column from 20 to
                                 // 40.
-                                Mob0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[20].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[20].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -406,7 +406,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob1 = "Mob 1: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[25].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob1 = "Mob 1: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[25].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -414,7 +414,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[30].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[30].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -422,7 +422,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob3 = "Mob 3: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[35].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob3 = "Mob 3: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[35].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -430,7 +430,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob4 = "Mob 4: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[40].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob4 = "Mob 4: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[40].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -443,7 +443,7 @@ namespace WellaVo
                             {
                                 // Header 6 layout: the mob ids sit every seventh column from 23
                                 // to 51.
-                                Mob0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[23].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob0 = "Mob 0: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[23].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -451,7 +451,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob1 = "Mob 1: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[30].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob1 = "Mob 1: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[30].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -459,7 +459,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[37].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob2 = "Mob 2: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[37].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -467,7 +467,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob3 = "Mob 3: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[44].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob3 = "Mob 3: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[44].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -475,7 +475,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Mob4 = "Mob 4: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[51].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Mob4 = "Mob 4: " + MobInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[51].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -539,7 +539,7 @@ namespace WellaVo
                                 // Header 4: Item k is read from column 45 + 4k, so Item 9 is
                                 // column 81. Reward k is read from column 157 + 6k, so Reward 11
                                 // is column 223.
-                                Item0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[45].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[45].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -547,7 +547,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item1 = "Item 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[49].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item1 = "Item 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[49].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -555,7 +555,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item2 = "Item 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[53].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item2 = "Item 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[53].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -563,7 +563,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item3 = "Item 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[57].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item3 = "Item 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[57].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -571,7 +571,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item4 = "Item 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[61].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item4 = "Item 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[61].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -579,7 +579,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item5 = "Item 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[65].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item5 = "Item 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[65].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -587,7 +587,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item6 = "Item 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[69].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item6 = "Item 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[69].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -595,7 +595,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item7 = "Item 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[73].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item7 = "Item 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[73].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -603,7 +603,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item8 = "Item 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[77].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item8 = "Item 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[77].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -611,7 +611,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item9 = "Item 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[81].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item9 = "Item 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[81].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -619,7 +619,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[157].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[157].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -627,7 +627,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward1 = "Reward 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[163].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward1 = "Reward 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[163].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -635,7 +635,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward2 = "Reward 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[169].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward2 = "Reward 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[169].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -643,7 +643,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[175].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[175].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -651,7 +651,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[181].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[181].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -659,7 +659,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[187].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[187].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -667,7 +667,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[193].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[193].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -675,7 +675,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[199].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[199].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -683,7 +683,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[205].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[205].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -691,7 +691,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[211].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[211].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -699,7 +699,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[217].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[217].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -707,7 +707,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[223].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[223].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -721,7 +721,7 @@ namespace WellaVo
                                 // Header 6: Item k is read from column 58 + 4k, so Item 9 is
                                 // column 94. Reward k is read from column 170 + 6k, so Reward 11
                                 // is column 236.
-                                Item0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[58].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item0 = "Item 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[58].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -729,7 +729,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item1 = "Item 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[62].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item1 = "Item 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[62].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -737,7 +737,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item2 = "Item 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[66].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item2 = "Item 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[66].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -745,7 +745,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item3 = "Item 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[70].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item3 = "Item 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[70].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -753,7 +753,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item4 = "Item 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[74].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item4 = "Item 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[74].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -761,7 +761,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item5 = "Item 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[78].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item5 = "Item 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[78].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -769,7 +769,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item6 = "Item 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[82].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item6 = "Item 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[82].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -777,7 +777,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item7 = "Item 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[86].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item7 = "Item 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[86].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -785,7 +785,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item8 = "Item 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[90].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item8 = "Item 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[90].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -793,7 +793,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Item9 = "Item 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[94].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Item9 = "Item 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[94].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -801,7 +801,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[170].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward0 = "Reward 0: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[170].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -809,7 +809,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward1 = "Reward 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[176].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward1 = "Reward 1: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[176].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -817,7 +817,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward2 = "Reward 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[182].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward2 = "Reward 2: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[182].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -825,7 +825,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[188].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward3 = "Reward 3: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[188].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -833,7 +833,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[194].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward4 = "Reward 4: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[194].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -841,7 +841,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[200].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward5 = "Reward 5: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[200].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -849,7 +849,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[206].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward6 = "Reward 6: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[206].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -857,7 +857,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[212].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward7 = "Reward 7: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[212].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -865,7 +865,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[218].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward8 = "Reward 8: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[218].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -873,7 +873,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[224].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward9 = "Reward 9: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[224].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -881,7 +881,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[230].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward10 = "Reward 10: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[230].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {
@@ -889,7 +889,7 @@ namespace WellaVo
                             }
                             try
                             {
-                                Reward11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(ItemArray => (Convert.ToString(ItemArray.ItemArray[0]) == SHN_Grid.Rows[0].Cells[236].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
+                                Reward11 = "Reward 11: " + ItemInfoSHN.Table.Rows.Cast<DataRow>().Where(Row => (Convert.ToString(Row.ItemArray[0]) == SHN_Grid.Rows[0].Cells[236].Value.ToString())).FirstOrDefault().ItemArray[2].ToString();
                             }
                             catch
                             {

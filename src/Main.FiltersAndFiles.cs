@@ -265,8 +265,7 @@ namespace WellaVo
             SaveFileDialog SHNSave = new SaveFileDialog();
             SHNSave.Filter = "SHN Files (.shn)|*.shn";
             SHNSave.Title = "Open SHN File";
-            DialogResult SHNSaveDR = SHNSave.ShowDialog();
-            if (SHNSaveDR == DialogResult.OK)
+            if (SHNSave.ShowDialog() == DialogResult.OK)
             {
                 // The filter is cleared before writing, as in SHN_Save_Click. LoadPath is not
                 // changed, so a later Save still writes to the original file.
@@ -345,25 +344,25 @@ namespace WellaVo
             int Count = 0;
             // The column is looked up by its exact, case-sensitive name, and its ID is used as the
             // grid cell index.
-            SHNColumn GC = SelectedSHN.SHNColumns.Where(ColumnName => ColumnName.Name == SHNR_In.Text).FirstOrDefault();
+            SHNColumn EditedColumn = SelectedSHN.SHNColumns.Where(Column => Column.Name == SHNR_In.Text).FirstOrDefault();
             // Only visible rows are considered, so rows hidden by the current filter are never
             // edited.
-            foreach (DataGridViewRow Lines in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(IsVisible => IsVisible.Visible))
+            foreach (DataGridViewRow Row in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible))
             {
                 bool Edit = false;
 
-                if (SHNR_SW.Checked) { if (Lines.Cells[GC.ID].Value.ToString().StartsWith(SHNR_Text.Text)) { Edit = true; } }
-                else if (SHNR_EW.Checked) { if (Lines.Cells[GC.ID].Value.ToString().EndsWith(SHNR_Text.Text)) { Edit = true; } }
-                else if (SHNR_C.Checked) { if (Lines.Cells[GC.ID].Value.ToString().Contains(SHNR_Text.Text)) { Edit = true; } }
-                else if (SHNR_E.Checked) { if (Lines.Cells[GC.ID].Value.ToString() == SHNR_Text.Text) { Edit = true; } }
+                if (SHNR_SW.Checked) { if (Row.Cells[EditedColumn.ID].Value.ToString().StartsWith(SHNR_Text.Text)) { Edit = true; } }
+                else if (SHNR_EW.Checked) { if (Row.Cells[EditedColumn.ID].Value.ToString().EndsWith(SHNR_Text.Text)) { Edit = true; } }
+                else if (SHNR_C.Checked) { if (Row.Cells[EditedColumn.ID].Value.ToString().Contains(SHNR_Text.Text)) { Edit = true; } }
+                else if (SHNR_E.Checked) { if (Row.Cells[EditedColumn.ID].Value.ToString() == SHNR_Text.Text) { Edit = true; } }
 
                 // When "in selection" is checked, an unselected row is never edited, and a
                 // selected row only when it matches.
-                if (SHNR_IS.Checked && Lines.Selected == false) { Edit = false; }
+                if (SHNR_IS.Checked && Row.Selected == false) { Edit = false; }
                 
                 // Replace changes every occurrence in the cell. For example, with "a" replaced by
                 // "b", "aXa" becomes "bXb".
-                if (Edit) { Lines.Cells[GC.ID].Value = Lines.Cells[GC.ID].Value.ToString().Replace(SHNR_Text.Text, SHNR_ST.Text); Count++; }
+                if (Edit) { Row.Cells[EditedColumn.ID].Value = Row.Cells[EditedColumn.ID].Value.ToString().Replace(SHNR_Text.Text, SHNR_ST.Text); Count++; }
             }
             SHNR_CC.Text = string.Format("Cells Edited: {0}", Count);
         }
@@ -387,17 +386,17 @@ namespace WellaVo
             if (SHNCME_Text.Text == String.Empty) { SetInformation(Color.Red, "Please type something before searching."); return; }
             int Count = 0;
             // The target column is found by exact name; its ID indexes the row's cells.
-            SHNColumn GC = SelectedSHN.SHNColumns.Where(ColumnName => ColumnName.Name == SHNCME_In.Text).FirstOrDefault();
+            SHNColumn EditedColumn = SelectedSHN.SHNColumns.Where(Column => Column.Name == SHNCME_In.Text).FirstOrDefault();
             // A {Name} that is no column of the grid is refused before any row is changed.
             string Placeholder = SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}") ? SHNCME_Text.Text.Split('{')[1].Split('}')[0] : null;
-            if (Placeholder != null && !SHN_Grid.Columns.Cast<DataGridViewColumn>().Any(Name => Name.Name.ToLower() == Placeholder.ToLower())) { SetInformation(Color.Red, string.Format("{0} is not a column.", Placeholder)); return; }
-            foreach (DataGridViewRow Lines in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(IsVisible => IsVisible.Visible))
+            if (Placeholder != null && !SHN_Grid.Columns.Cast<DataGridViewColumn>().Any(Column => Column.Name.ToLower() == Placeholder.ToLower())) { SetInformation(Color.Red, string.Format("{0} is not a column.", Placeholder)); return; }
+            foreach (DataGridViewRow Row in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible))
             {
                 bool Edit = false;
 
                 // With "in selection" checked only selected visible rows are edited; otherwise
                 // every visible row is.
-                if (SHNCME_IS.Checked && Lines.Selected) { Edit = true; }
+                if (SHNCME_IS.Checked && Row.Selected) { Edit = true; }
                 else if (!SHNCME_IS.Checked) { Edit = true; }
                 if (Edit)
                 {
@@ -405,7 +404,7 @@ namespace WellaVo
                     {
                         if (SHNCME_Modify.Checked)
                         {
-                            string NVC = SHNCME_Text.Text;
+                            string NewValue = SHNCME_Text.Text;
 
                             // Only the first {Name} placeholder is substituted. The name is
                             // matched to grid column names without regard to case, and the value
@@ -413,17 +412,17 @@ namespace WellaVo
                             if (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}"))
                             {
                                 string ColumnName = SHNCME_Text.Text.Split('{')[1].Split('}')[0];
-                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Name => Name.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
-                                NVC = SHNCME_Text.Text.Replace("{" + ColumnName + "}", Lines.Cells[Index].Value.ToString());
+                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Column => Column.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
+                                NewValue = SHNCME_Text.Text.Replace("{" + ColumnName + "}", Row.Cells[Index].Value.ToString());
                             }
 
-                            Lines.Cells[GC.ID].Value = NVC;
+                            Row.Cells[EditedColumn.ID].Value = NewValue;
                         }
                         else if (SHNCME_Add.Checked)
                         {
                             // The cell and the typed number are both parsed as doubles, and the
                             // result is then cut to its whole part.
-                            double ModifiedValue = Convert.ToDouble(Lines.Cells[GC.ID].Value) + Convert.ToDouble(SHNCME_Text.Text);
+                            double ModifiedValue = Convert.ToDouble(Row.Cells[EditedColumn.ID].Value) + Convert.ToDouble(SHNCME_Text.Text);
                             // The result is truncated by cutting its string form at the decimal
                             // separator, whether '.' or ','. For example, 7 / 2 = 3.5 becomes 3,
                             // and -3.5 becomes -3, rounding toward zero.
@@ -432,53 +431,53 @@ namespace WellaVo
                                 if (ModifiedValue.ToString().Contains('.')) { ModifiedValue = Convert.ToDouble(ModifiedValue.ToString().Split('.')[0]); }
                                 if (ModifiedValue.ToString().Contains(',')) { ModifiedValue = Convert.ToDouble(ModifiedValue.ToString().Split(',')[0]); }
                             }
-                            Lines.Cells[GC.ID].Value = ModifiedValue;
+                            Row.Cells[EditedColumn.ID].Value = ModifiedValue;
                         }
                         else if (SHNCME_Subtract.Checked)
                         {
-                            double ModifiedValue = Convert.ToDouble(Lines.Cells[GC.ID].Value) - Convert.ToDouble(SHNCME_Text.Text);
+                            double ModifiedValue = Convert.ToDouble(Row.Cells[EditedColumn.ID].Value) - Convert.ToDouble(SHNCME_Text.Text);
                             if (ModifiedValue.ToString().Contains('.') || ModifiedValue.ToString().Contains(','))
                             {
                                 if (ModifiedValue.ToString().Contains('.')) { ModifiedValue = Convert.ToDouble(ModifiedValue.ToString().Split('.')[0]); }
                                 if (ModifiedValue.ToString().Contains(',')) { ModifiedValue = Convert.ToDouble(ModifiedValue.ToString().Split(',')[0]); }
                             }
-                            Lines.Cells[GC.ID].Value = ModifiedValue;
+                            Row.Cells[EditedColumn.ID].Value = ModifiedValue;
                         }
                         else if (SHNCME_Multiply.Checked)
                         {
-                            double ModifiedValue = Convert.ToDouble(Lines.Cells[GC.ID].Value) * Convert.ToDouble(SHNCME_Text.Text);
+                            double ModifiedValue = Convert.ToDouble(Row.Cells[EditedColumn.ID].Value) * Convert.ToDouble(SHNCME_Text.Text);
                             if (ModifiedValue.ToString().Contains('.') || ModifiedValue.ToString().Contains(','))
                             {
                                 if (ModifiedValue.ToString().Contains('.')) { ModifiedValue = Convert.ToDouble(ModifiedValue.ToString().Split('.')[0]); }
                                 if (ModifiedValue.ToString().Contains(',')) { ModifiedValue = Convert.ToDouble(ModifiedValue.ToString().Split(',')[0]); }
                             }
-                            Lines.Cells[GC.ID].Value = ModifiedValue;
+                            Row.Cells[EditedColumn.ID].Value = ModifiedValue;
                         }
                         else if (SHNCME_Divide.Checked)
                         {
-                            double ModifiedValue = Convert.ToDouble(Lines.Cells[GC.ID].Value) / Convert.ToDouble(SHNCME_Text.Text);
+                            double ModifiedValue = Convert.ToDouble(Row.Cells[EditedColumn.ID].Value) / Convert.ToDouble(SHNCME_Text.Text);
                             if (ModifiedValue.ToString().Contains('.') || ModifiedValue.ToString().Contains(','))
                             {
                                 if (ModifiedValue.ToString().Contains('.')) { ModifiedValue = Convert.ToDouble(ModifiedValue.ToString().Split('.')[0]); }
                                 if (ModifiedValue.ToString().Contains(',')) { ModifiedValue = Convert.ToDouble(ModifiedValue.ToString().Split(',')[0]); }
                             }
-                            Lines.Cells[GC.ID].Value = ModifiedValue;
+                            Row.Cells[EditedColumn.ID].Value = ModifiedValue;
                         }
                     }
                     else if (SHNCME_Modifiers.Text == "Add at Beginning")
                     {
                         if (SHNCME_Modify.Checked)
                         {
-                            string NVC = SHNCME_Text.Text + Lines.Cells[GC.ID].Value.ToString();
+                            string NewValue = SHNCME_Text.Text + Row.Cells[EditedColumn.ID].Value.ToString();
 
                             if (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}"))
                             {
                                 string ColumnName = SHNCME_Text.Text.Split('{')[1].Split('}')[0];
-                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Name => Name.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
-                                NVC = SHNCME_Text.Text.Replace("{" + ColumnName + "}", Lines.Cells[Index].Value.ToString()) + Lines.Cells[GC.ID].Value.ToString();
+                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Column => Column.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
+                                NewValue = SHNCME_Text.Text.Replace("{" + ColumnName + "}", Row.Cells[Index].Value.ToString()) + Row.Cells[EditedColumn.ID].Value.ToString();
                             }
 
-                            Lines.Cells[GC.ID].Value = NVC;
+                            Row.Cells[EditedColumn.ID].Value = NewValue;
                         }
                         else { SetInformation(Color.Red, "You cannot use anyhing other than Modify for this modifier."); }
                     }
@@ -486,16 +485,16 @@ namespace WellaVo
                     {
                         if (SHNCME_Modify.Checked) 
                         {
-                            string NVC = Lines.Cells[GC.ID].Value.ToString() + SHNCME_Text.Text;
+                            string NewValue = Row.Cells[EditedColumn.ID].Value.ToString() + SHNCME_Text.Text;
 
                             if (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}"))
                             {
                                 string ColumnName = SHNCME_Text.Text.Split('{')[1].Split('}')[0];
-                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Name => Name.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
-                                NVC = Lines.Cells[GC.ID].Value.ToString() + SHNCME_Text.Text.Replace("{" + ColumnName + "}", Lines.Cells[Index].Value.ToString());
+                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Column => Column.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
+                                NewValue = Row.Cells[EditedColumn.ID].Value.ToString() + SHNCME_Text.Text.Replace("{" + ColumnName + "}", Row.Cells[Index].Value.ToString());
                             }
 
-                            Lines.Cells[GC.ID].Value = NVC;
+                            Row.Cells[EditedColumn.ID].Value = NewValue;
                         }
                         else { SetInformation(Color.Red, "You cannot use anyhing other than Modify for this modifier."); }
                     }
@@ -506,21 +505,21 @@ namespace WellaVo
                             // TrimStart removes any leading characters found in the typed text,
                             // not the text as a whole string. For example, trimming "ab" from
                             // "abbac" gives "c".
-                            string NVC = Lines.Cells[GC.ID].Value.ToString().TrimStart(SHNCME_Text.Text.ToCharArray());
+                            string NewValue = Row.Cells[EditedColumn.ID].Value.ToString().TrimStart(SHNCME_Text.Text.ToCharArray());
 
                             if (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}"))
                             {
                                 string ColumnName = SHNCME_Text.Text.Split('{')[1].Split('}')[0];
-                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Name => Name.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
-                                NVC = Lines.Cells[GC.ID].Value.ToString().TrimStart(SHNCME_Text.Text.Replace("{" + ColumnName + "}", Lines.Cells[Index].Value.ToString()).ToCharArray());
+                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Column => Column.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
+                                NewValue = Row.Cells[EditedColumn.ID].Value.ToString().TrimStart(SHNCME_Text.Text.Replace("{" + ColumnName + "}", Row.Cells[Index].Value.ToString()).ToCharArray());
                             }
 
                             // Without a placeholder, the cell changes only when it actually starts
                             // with the typed text. With a placeholder, the trimmed value is always
                             // written.
-                            if (Lines.Cells[GC.ID].Value.ToString().StartsWith(SHNCME_Text.Text) || (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}")))
+                            if (Row.Cells[EditedColumn.ID].Value.ToString().StartsWith(SHNCME_Text.Text) || (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}")))
                             {
-                                Lines.Cells[GC.ID].Value = NVC;
+                                Row.Cells[EditedColumn.ID].Value = NewValue;
                             }
                         }
                         else { SetInformation(Color.Red, "You cannot use anyhing other than Modify for this modifier."); }
@@ -531,20 +530,20 @@ namespace WellaVo
                         {
                             // TrimEnd removes any trailing characters found in the set. For
                             // example, trimming "xy" from "1yxy" gives "1".
-                            string NVC = Lines.Cells[GC.ID].Value.ToString().TrimEnd(SHNCME_Text.Text.ToCharArray());
+                            string NewValue = Row.Cells[EditedColumn.ID].Value.ToString().TrimEnd(SHNCME_Text.Text.ToCharArray());
 
                             if (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}"))
                             {
                                 string ColumnName = SHNCME_Text.Text.Split('{')[1].Split('}')[0];
-                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Name => Name.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
-                                NVC = Lines.Cells[GC.ID].Value.ToString().TrimEnd(SHNCME_Text.Text.Replace("{" + ColumnName + "}", Lines.Cells[Index].Value.ToString()).ToCharArray());
+                                int Index = SHN_Grid.Columns.Cast<DataGridViewColumn>().Where(Column => Column.Name.ToLower() == ColumnName.ToLower()).FirstOrDefault().Index;
+                                NewValue = Row.Cells[EditedColumn.ID].Value.ToString().TrimEnd(SHNCME_Text.Text.Replace("{" + ColumnName + "}", Row.Cells[Index].Value.ToString()).ToCharArray());
                             }
 
                             // Without a placeholder, the cell changes only when it ends with the
                             // typed text. With a placeholder, it is always written.
-                            if (Lines.Cells[GC.ID].Value.ToString().EndsWith(SHNCME_Text.Text) || (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}")))
+                            if (Row.Cells[EditedColumn.ID].Value.ToString().EndsWith(SHNCME_Text.Text) || (SHNCME_Text.Text.Contains("{") && SHNCME_Text.Text.Contains("}")))
                             {
-                                Lines.Cells[GC.ID].Value = NVC;
+                                Row.Cells[EditedColumn.ID].Value = NewValue;
                             }
                         }
                         else { SetInformation(Color.Red, "You cannot use anyhing other than Modify for this modifier."); }

@@ -154,7 +154,7 @@ namespace WellaVo
         {
             if (OpenSTArray.Count == 0) { SetInformation(Color.Red, "No Shine file is currently open."); return; }
             List<string> Lines = STFWT_Lines.Lines.ToList();
-            foreach (string MT in STFWT_MT.Lines) { Lines.Remove(MT); }
+            foreach (string Missing in STFWT_MT.Lines) { Lines.Remove(Missing); }
             STFWT_Lines.Lines = Lines.ToArray();
             STFWT_Go_Click(null, null);
         }

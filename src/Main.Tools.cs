@@ -78,22 +78,22 @@ namespace WellaVo
                     //Check for missing rows.
                     List<string> MissingRows = new List<string>();
 
-                    // If no column has this name, Column is null and the lookup below throws. The
-                    // catch then reports it as a wrong column.
-                    SHNColumn Column = SelectedSHN.SHNColumns.Where(ColumnName => ColumnName.Name == SHNFWT_Column.Text).FirstOrDefault();
+                    // If no column has this name, FilterColumn is null and the lookup below throws.
+                    // The catch then reports it as a wrong column.
+                    SHNColumn FilterColumn = SelectedSHN.SHNColumns.Where(Column => Column.Name == SHNFWT_Column.Text).FirstOrDefault();
 
                     // Only rows the filter left visible count as matches. This read relies on the
                     // grid having already applied the new RowFilter.
-                    DataGridViewRow[] VisibleRows = SHN_Grid.Rows.Cast<DataGridViewRow>().Where(IsVisible => IsVisible.Visible).ToArray();
+                    DataGridViewRow[] VisibleRows = SHN_Grid.Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible).ToArray();
 
                     foreach (string Line in SHNFWT_Lines.Lines)
                     {
                         // Compares the cell text with the line exactly and case-sensitively. A
                         // value the filter accepts under another spelling or type formatting can
                         // still show up as missing.
-                        int MT = VisibleRows.Where(CellValue => CellValue.Cells[Column.ID].Value.ToString() == Line).Count();
+                        int Matches = VisibleRows.Where(Row => Row.Cells[FilterColumn.ID].Value.ToString() == Line).Count();
 
-                        if (MT == 0)
+                        if (Matches == 0)
                         {
                             MissingRows.Add(Line);
                         }
@@ -133,14 +133,14 @@ namespace WellaVo
 
             else
             {
-                foreach (string MT in SHNFWT_MT.Lines)
+                foreach (string Missing in SHNFWT_MT.Lines)
                 {
-                    if (SHNFWT_Lines.Lines.Contains(MT))
+                    if (SHNFWT_Lines.Lines.Contains(Missing))
                     {
                         List<string> Lines = SHNFWT_Lines.Lines.ToList();
                         // List.Remove drops only the first copy, so a value typed twice loses one
                         // copy for each time it appears in the missing list.
-                        Lines.Remove(MT);
+                        Lines.Remove(Missing);
                         SHNFWT_Lines.Lines = Lines.ToArray();
                     }
                 }
@@ -189,11 +189,11 @@ namespace WellaVo
             // rounded, not kept.
             int Number = Convert.ToInt32(SHNRO_SF.Value);
 
-            SHNColumn Column = SelectedSHN.SHNColumns.Where(ColumnName => ColumnName.Name == SHNRO_Column.Text).FirstOrDefault();
+            SHNColumn NumberedColumn = SelectedSHN.SHNColumns.Where(Column => Column.Name == SHNRO_Column.Text).FirstOrDefault();
 
             // Hidden rows are skipped and do not use up a number, so the sequence stays continuous
             // over what the user can see.
-            foreach (DataGridViewRow Row in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(IsVisible => IsVisible.Visible))
+            foreach (DataGridViewRow Row in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible))
             {
                 bool CanEdit = false;
 
@@ -208,9 +208,9 @@ namespace WellaVo
 
                 if (CanEdit)
                 {
-                    // If the column name matches nothing, Column is null and this throws before
-                    // any count is shown. Cells written before that keep their new values.
-                    Row.Cells[Column.ID].Value = Number;
+                    // If the column name matches nothing, NumberedColumn is null and this throws
+                    // before any count is shown. Cells written before that keep their new values.
+                    Row.Cells[NumberedColumn.ID].Value = Number;
                     Number += Convert.ToInt32(SHNRO_A.Value);
                     Cells++;
                 }
@@ -275,9 +275,7 @@ namespace WellaVo
         private void SHNEC_SFF_Click(object Sender, EventArgs Args)
         {
             FolderBrowserDialog FBD = new FolderBrowserDialog();
-            DialogResult FBDResult = FBD.ShowDialog();
-
-            if (FBDResult == DialogResult.OK)
+            if (FBD.ShowDialog() == DialogResult.OK)
             {
                 SHNEC_FF.Text = FBD.SelectedPath;
                 SetInformation(Color.Green, String.Format("{0} has been selected.", FBD.SelectedPath));
@@ -293,9 +291,7 @@ namespace WellaVo
         private void SHNEC_STF_Click(object Sender, EventArgs Args)
         {
             FolderBrowserDialog FBD = new FolderBrowserDialog();
-            DialogResult FBDResult = FBD.ShowDialog();
-
-            if (FBDResult == DialogResult.OK)
+            if (FBD.ShowDialog() == DialogResult.OK)
             {
                 SHNEC_TF.Text = FBD.SelectedPath;
                 SetInformation(Color.Green, String.Format("{0} has been selected.", FBD.SelectedPath));
@@ -492,7 +488,7 @@ namespace WellaVo
 
             // Changes monster counts in visible QuestData rows, or only selected ones, where the
             // monster level cell equals the chosen level.
-            foreach (DataGridViewRow Row in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(IsVisible => IsVisible.Visible))
+            foreach (DataGridViewRow Row in SHN_Grid.Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible))
             {
                 bool CanEdit = false;
 
@@ -659,15 +655,11 @@ namespace WellaVo
 
             // Finds the column by header name. If no column has that name, FirstOrDefault returns
             // null and .Index throws.
-            int Index = ST_Grid.Columns.Cast<DataGridViewColumn>().Where(ColumnName => ColumnName.Name == STR_In.Text).FirstOrDefault().Index;
+            int Index = ST_Grid.Columns.Cast<DataGridViewColumn>().Where(Column => Column.Name == STR_In.Text).FirstOrDefault().Index;
 
-            foreach (DataGridViewRow Row in ST_Grid.Rows.Cast<DataGridViewRow>().Where(IsVisible => IsVisible.Visible))
+            foreach (DataGridViewRow Row in ST_Grid.Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible))
             {
                 bool CanReplace = false;
-
-                // A null cell value throws here, and this happens for every visible row whatever
-                // the match mode.
-                string Contents = Row.Cells[Index].Value.ToString();
 
                 if (STR_SW.Checked)
                 {
@@ -760,11 +752,11 @@ namespace WellaVo
 
             int ReplacedCount = 0;
 
-            int Index = ST_Grid.Columns.Cast<DataGridViewColumn>().Where(ColumnName => ColumnName.Name == STCME_In.Text).FirstOrDefault().Index;
+            int Index = ST_Grid.Columns.Cast<DataGridViewColumn>().Where(Column => Column.Name == STCME_In.Text).FirstOrDefault().Index;
 
             // Applies the chosen modifier and operation to the visible cells of one column, or
             // only the selected ones when "in selection" is ticked.
-            foreach (DataGridViewRow Row in ST_Grid.Rows.Cast<DataGridViewRow>().Where(IsVisible => IsVisible.Visible))
+            foreach (DataGridViewRow Row in ST_Grid.Rows.Cast<DataGridViewRow>().Where(Row => Row.Visible))
             {
                 bool CanReplace = false;
 

@@ -59,24 +59,24 @@ namespace WellaVo
 				{
 					// Widths are copied only when the resized column holds a selected cell;
 					// resizing any other column affects just that column.
-					bool Boolean = false;
+					bool HoldsSelection = false;
 
-					foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+					foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells)
 					{
-						if (Index.ColumnIndex == Args.Column.Index)
+						if (Cell.ColumnIndex == Args.Column.Index)
 						{
-							Boolean = true;
+							HoldsSelection = true;
 						}
 					}
 
-					if (Boolean)
+					if (HoldsSelection)
 					{
 						// SHNWTrigger is raised around each width change so the ColumnWidthChanged
 						// event it fires returns at once instead of spreading again.
-						foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+						foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells)
 						{
 							SHNWTrigger = true;
-							SHN_Grid.Columns[Index.ColumnIndex].Width = Args.Column.Width;
+							SHN_Grid.Columns[Cell.ColumnIndex].Width = Args.Column.Width;
 							SHNWTrigger = false;
 						}
 					}
@@ -93,17 +93,17 @@ namespace WellaVo
 			{
 				int Count = 0;
 
-				foreach (DataGridViewCell Index in SHN_Grid.SelectedRows[0].Cells)
+				foreach (DataGridViewCell Cell in SHN_Grid.SelectedRows[0].Cells)
 				{
 					// SGridTable gets one row per cell in the form of column index, column name
 					// and value; the column index is what SHN_SGrid_CellValueChanged uses to write
 					// an edit back.
-					SGridTable.Rows.Add(Index.ColumnIndex, SHN_Grid.Columns[Index.ColumnIndex].Name, Index.Value);
+					SGridTable.Rows.Add(Cell.ColumnIndex, SHN_Grid.Columns[Cell.ColumnIndex].Name, Cell.Value);
 					// The new S-Grid row is assumed to land at position Count, so the colour copy
 					// relies on SGridTable being cleared first and the S-Grid having no sort
 					// applied.
-					SHN_SGrid.Rows[Count].Cells[1].Style.BackColor = Index.Style.BackColor;
-					SHN_SGrid.Rows[Count].Cells[2].Style.BackColor = Index.Style.BackColor;
+					SHN_SGrid.Rows[Count].Cells[1].Style.BackColor = Cell.Style.BackColor;
+					SHN_SGrid.Rows[Count].Cells[2].Style.BackColor = Cell.Style.BackColor;
 					Count++;
 				}
 
@@ -151,40 +151,39 @@ namespace WellaVo
 		// Method for merging two images together.
 		Image MergeImages(Image BackImage, Image OverlayImage)
 		{
-			Image Image = BackImage;
 
 			if (OverlayImage != null)
 			{
-				Image Temp = OverlayImage;
+				Image Overlay = OverlayImage;
 
 				// An overlay that is not 32bpp ARGB is redrawn into ARGB and given
 				// MakeTransparent, which clears the colour of the pixel at the lower-left corner,
 				// so its background does not hide the icon.
 				if (OverlayImage.PixelFormat != PixelFormat.Format32bppArgb)
 				{
-					Temp = new Bitmap(OverlayImage.Width, OverlayImage.Height, PixelFormat.Format32bppArgb);
+					Overlay = new Bitmap(OverlayImage.Width, OverlayImage.Height, PixelFormat.Format32bppArgb);
 
-					using (Graphics Graphics = Graphics.FromImage(Temp))
+					using (Graphics Graphics = Graphics.FromImage(Overlay))
 					{
-						Graphics.DrawImage(OverlayImage, new Rectangle(0, 0, Temp.Width, Temp.Height), new Rectangle(0, 0, OverlayImage.Width, OverlayImage.Height), GraphicsUnit.Pixel);
+						Graphics.DrawImage(OverlayImage, new Rectangle(0, 0, Overlay.Width, Overlay.Height), new Rectangle(0, 0, OverlayImage.Width, OverlayImage.Height), GraphicsUnit.Pixel);
 					}
 
-					((Bitmap) Temp).MakeTransparent();
+					((Bitmap) Overlay).MakeTransparent();
 				}
 
-				using (Graphics Graphics = Graphics.FromImage(Image))
+				using (Graphics Graphics = Graphics.FromImage(BackImage))
 				{
 					// The overlay is stretched to the full size of the back image, whatever its
 					// own size.
-					Graphics.DrawImage(Temp, new Rectangle(0, 0, Image.Width, Image.Height), new Rectangle(0, 0, Temp.Width, Temp.Height), GraphicsUnit.Pixel);
+					Graphics.DrawImage(Overlay, new Rectangle(0, 0, BackImage.Width, BackImage.Height), new Rectangle(0, 0, Overlay.Width, Overlay.Height), GraphicsUnit.Pixel);
 				}
 
 				// The ARGB copy made above is drawn and no longer needed.
-				if (Temp != OverlayImage) { Temp.Dispose(); }
+				if (Overlay != OverlayImage) { Overlay.Dispose(); }
 			}
 
 			// With a null overlay the back image is returned unchanged.
-			return (Image);
+			return (BackImage);
 		}
 
 		// The event associated with when a key has been pressed on the grid.
@@ -235,7 +234,7 @@ namespace WellaVo
 						{
 							// Selected rows come back in selection order, so they are sorted by
 							// grid index to keep the copied lines in on-screen order.
-							foreach (DataGridViewRow Index in SHN_Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(Index1 => Index1.Index).ToArray())
+							foreach (DataGridViewRow SelectedRow in SHN_Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(Row => Row.Index).ToArray())
 							{
 								// The leading tab marks the line as a whole row; the Ctrl + Shift
 								// + V and Ctrl + V paste paths only treat lines that start with a
@@ -247,19 +246,19 @@ namespace WellaVo
 								// throws on the index.
 								for (int Count = 0; Count <= 225; Count++)
 								{
-									Row = Row + Index.Cells[Count].Value + "\t";
+									Row = Row + SelectedRow.Cells[Count].Value + "\t";
 								}
 
 								// The three string columns are hex-encoded so that tabs or
 								// newlines inside the text cannot break the tab and newline
 								// separated clipboard layout.
-								Row = Row + HexOfString(Index.Cells[226].Value.ToString()) + "\t";
-								Row = Row + HexOfString(Index.Cells[227].Value.ToString()) + "\t";
-								Row = Row + HexOfString(Index.Cells[228].Value.ToString()) + "\t";
+								Row = Row + HexOfString(SelectedRow.Cells[226].Value.ToString()) + "\t";
+								Row = Row + HexOfString(SelectedRow.Cells[227].Value.ToString()) + "\t";
+								Row = Row + HexOfString(SelectedRow.Cells[228].Value.ToString()) + "\t";
 
 								for (int Count = 229; Count <= 235; Count++)
 								{
-									Row = Row + Index.Cells[Count].Value + "\t";
+									Row = Row + SelectedRow.Cells[Count].Value + "\t";
 								}
 
 								Row = Row.TrimEnd('\t');
@@ -287,17 +286,17 @@ namespace WellaVo
 
 						if (SHN_Grid.SelectedRows.Count >= 1)
 						{
-							foreach (DataGridViewRow Index in SHN_Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(Index1 => Index1.Index).ToArray())
+							foreach (DataGridViewRow SelectedRow in SHN_Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(Row => Row.Index).ToArray())
 							{
 								String Row = "\t";
-								Row = Row + Index.Cells[0].Value;
+								Row = Row + SelectedRow.Cells[0].Value;
 								String Hex = "\t";
 
 								// Each character is written as its code point in uppercase hex
 								// with no padding, separated by spaces; "Ab" becomes "41 62".
-								foreach (Char Index1 in Index.Cells[1].Value.ToString().ToCharArray())
+								foreach (Char Character in SelectedRow.Cells[1].Value.ToString().ToCharArray())
 								{
-									int Value = Convert.ToInt32(Index1);
+									int Value = Convert.ToInt32(Character);
 									Hex = Hex + String.Format("{0:X} ", Value);
 								}
 
@@ -310,9 +309,9 @@ namespace WellaVo
 							DataGridViewCell Cell = SHN_Grid.SelectedCells[0];
 							String Hex = "";
 
-							foreach (Char Index in Cell.Value.ToString().ToCharArray())
+							foreach (Char Character in Cell.Value.ToString().ToCharArray())
 							{
-								int Value = Convert.ToInt32(Index);
+								int Value = Convert.ToInt32(Character);
 								Hex = Hex + String.Format("{0:X} ", Value);
 							}
 
@@ -341,11 +340,11 @@ namespace WellaVo
 				// grid; the new-entry row is skipped because it cannot be removed. The row is deleted
 				// through its bound DataRowView, so the table loses it on Mono too, where removing a
 				// bound grid row leaves the table as it was.
-				foreach (DataGridViewRow Index in SHN_Grid.SelectedRows)
+				foreach (DataGridViewRow Row in SHN_Grid.SelectedRows)
 				{
-					if (!Index.IsNewRow)
+					if (!Row.IsNewRow)
 					{
-						((DataRowView) Index.DataBoundItem).Delete();
+						((DataRowView) Row.DataBoundItem).Delete();
 						SetSHNRowCount(SHN_Grid.Rows.Count);
 						Count++;
 					}
@@ -359,9 +358,9 @@ namespace WellaVo
 			{
 				// Existing row selection is cleared first so the rows appended below are not mixed
 				// up with the rows selected before.
-				foreach (DataGridViewRow Index in SHN_Grid.SelectedRows)
+				foreach (DataGridViewRow Row in SHN_Grid.SelectedRows)
 				{
-					Index.Selected = false;
+					Row.Selected = false;
 				}
 
 				String[] Rows = Clipboard.GetText().Split('\n');
@@ -374,8 +373,8 @@ namespace WellaVo
 						{
 							// A line ending in "\r\n" leaves its '\r' on the last field, so it is
 							// trimmed off.
-							String TRow = Row.TrimStart('\t').TrimEnd('\r');
-							SelectedSHN.Table.Rows.Add(TRow.Split('\t'));
+							String TrimmedRow = Row.TrimStart('\t').TrimEnd('\r');
+							SelectedSHN.Table.Rows.Add(TrimmedRow.Split('\t'));
 							SetSHNRowCount(SHN_Grid.Rows.Count);
 						}
 					}
@@ -388,10 +387,10 @@ namespace WellaVo
 						{
 							if (Row.StartsWith("\t"))
 							{
-								String TRow = Row.TrimStart('\t').TrimEnd('\r');
+								String TrimmedRow = Row.TrimStart('\t').TrimEnd('\r');
 								// The added row itself is decoded: under a sort or a filter it is
 								// not the grid's last row.
-								DataRow Added = SelectedSHN.Table.Rows.Add(TRow.Split('\t'));
+								DataRow Added = SelectedSHN.Table.Rows.Add(TrimmedRow.Split('\t'));
 
 								try
 								{
@@ -430,12 +429,12 @@ namespace WellaVo
 						{
 							if (Row.StartsWith("\t"))
 							{
-								String TRow = Row.TrimStart('\t');
+								String TrimmedRow = Row.TrimStart('\t');
 								// A UTF-8 row needs two fields: a decimal ID and the
 								// space-separated hex text made by the copy above; a bad value
 								// throws out of the handler.
-								int ID = Convert.ToInt32(TRow.Split('\t')[0]);
-								String Hex = TRow.Split('\t')[1];
+								int ID = Convert.ToInt32(TrimmedRow.Split('\t')[0]);
+								String Hex = TrimmedRow.Split('\t')[1];
 								String Text = "";
 
 								foreach (String HexValue in Hex.Split(' '))
@@ -461,9 +460,9 @@ namespace WellaVo
 				{
 					if (SelectedSHN.Type != SHNType.STRING_UTF8)
 					{
-						foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+						foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells)
 						{
-							Index.Value = ClipboardSource;
+							Cell.Value = ClipboardSource;
 						}
 					}
 					else
@@ -472,26 +471,25 @@ namespace WellaVo
 						// hex and decoded before writing; column 0 takes it as is.
 						if (SelectedSHN.Type == SHNType.STRING_UTF8 && SHN_Grid.SelectedCells[0].ColumnIndex == 1)
 						{
-							String Text = ClipboardSource;
 							String PlainText = "";
 
-							foreach (String Hex in Text.Split(' '))
+							foreach (String Hex in ClipboardSource.Split(' '))
 							{
 								PlainText = PlainText + Convert.ToChar(int.Parse(Hex, System.Globalization.NumberStyles.HexNumber)).ToString();
 							}
 
-							foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+							foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells)
 							{
-								Index.Value = PlainText;
+								Cell.Value = PlainText;
 							}
 						}
 						else
 						{
 							if (SelectedSHN.Type == SHNType.STRING_UTF8 && SHN_Grid.SelectedCells[0].ColumnIndex == 0)
 							{
-								foreach (DataGridViewCell Index in SHN_Grid.SelectedCells)
+								foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells)
 								{
-									Index.Value = ClipboardSource;
+									Cell.Value = ClipboardSource;
 								}
 							}
 						}
@@ -543,9 +541,9 @@ namespace WellaVo
 										String Hex = HexParts[1];
 										String PlainText = "";
 
-										foreach (String Value1 in Hex.Split(' '))
+										foreach (String HexValue in Hex.Split(' '))
 										{
-											PlainText = PlainText + Convert.ToChar(int.Parse(Value1, System.Globalization.NumberStyles.HexNumber)).ToString();
+											PlainText = PlainText + Convert.ToChar(int.Parse(HexValue, System.Globalization.NumberStyles.HexNumber)).ToString();
 										}
 
 										SHN_Grid.Rows[Index].SetValues(ID, PlainText);
@@ -589,9 +587,9 @@ namespace WellaVo
 									String Hex = HexParts[1];
 									String PlainText = "";
 
-									foreach (String TValue in Hex.Split(' '))
+									foreach (String HexValue in Hex.Split(' '))
 									{
-										PlainText = PlainText + Convert.ToChar(int.Parse(TValue, System.Globalization.NumberStyles.HexNumber)).ToString();
+										PlainText = PlainText + Convert.ToChar(int.Parse(HexValue, System.Globalization.NumberStyles.HexNumber)).ToString();
 									}
 
 									Row.SetValues(ID, PlainText);
@@ -619,29 +617,29 @@ namespace WellaVo
 					// The user has selected a starting cell to copy to, so perform the operation to again, paste multiple.
 					else
 					{
-						int index = -1;
+						int FirstColumn = -1;
 						int ColumnCount = 0;
 
 						// Counts the visible selected cells that share the first cell's column; if
 						// all of them do, the selection is a single column.
-						foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(IsVisible => IsVisible.Visible == true))
+						foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(Cell => Cell.Visible == true))
 						{
-							if (index == -1)
+							if (FirstColumn == -1)
 							{
-								index = Cell.ColumnIndex;
+								FirstColumn = Cell.ColumnIndex;
 								ColumnCount++;
 							}
-							else if (Cell.ColumnIndex == index)
+							else if (Cell.ColumnIndex == FirstColumn)
 								ColumnCount++;
 						}
 
 						// The user has selected a full column, so perform a column based paste.
-						if (ColumnCount == SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(IsVisible => IsVisible.Visible == true).Count() && SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(IsVisible => IsVisible.Visible == true).Count() != 1)
+						if (ColumnCount == SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(Cell => Cell.Visible == true).Count() && SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(Cell => Cell.Visible == true).Count() != 1)
 						{
 							// Store the column index of all selected columns.
 							int ColumnIndex = SHN_Grid.SelectedCells[0].ColumnIndex;
 
-							foreach (DataGridViewCell Index in SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(IsVisible => IsVisible.Visible == true))
+							foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells.Cast<DataGridViewCell>().Where(Cell => Cell.Visible == true))
 							{
 								// Seperate the clipboard data up, to add to each cell.
 								String[] Row = ClipboardSource.Split('\t');
@@ -651,7 +649,7 @@ namespace WellaVo
 								// fields past the last column are dropped.
 								for (int i = 0, x = ColumnIndex; x < ColumnIndex + Row.Count() && x < SHN_Grid.Columns.Count; x++)
 								{
-									SHN_Grid.Rows[Index.RowIndex].Cells[x].Value = Row[i].Trim();
+									SHN_Grid.Rows[Cell.RowIndex].Cells[x].Value = Row[i].Trim();
 									i++;
 								}
 							}
@@ -671,7 +669,7 @@ namespace WellaVo
 								String[] Rows = ClipboardSource.Split('\n');
 
 								// Seperate the clipboard by rows.
-								int index1 = SHN_Grid.SelectedCells[0].RowIndex;
+								int RowIndex = SHN_Grid.SelectedCells[0].RowIndex;
 
 								// Seperate each row by cells and start again, starting with the first row but on the next column.
 								foreach (String Row in Rows)
@@ -680,7 +678,7 @@ namespace WellaVo
 									{
 										// Lines below the last row and fields past the last column
 										// are dropped.
-										if (index1 >= SHN_Grid.Rows.Count) { break; }
+										if (RowIndex >= SHN_Grid.Rows.Count) { break; }
 										String[] Cells = Row.Split('\t');
 
 										// For UTF-8 tables nothing is written here, but x still
@@ -689,19 +687,19 @@ namespace WellaVo
 										{
 											if (SelectedSHN.Type != SHNType.STRING_UTF8)
 											{
-												SHN_Grid.Rows[index1].Cells[x].Value = Cells[i].Trim();
+												SHN_Grid.Rows[RowIndex].Cells[x].Value = Cells[i].Trim();
 												i++;
 											}
 										}
 
-										index1++;
+										RowIndex++;
 
 										// Skip the next values until we've found one that is visible.
-										for (int Count = index1; Count < SHN_Grid.Rows.Count; Count++)
+										for (int Count = RowIndex; Count < SHN_Grid.Rows.Count; Count++)
 										{
 											if (SHN_Grid.Rows[Count].Visible)
 											{
-												index1 = Count;
+												RowIndex = Count;
 												break;
 											}
 										}
@@ -715,7 +713,7 @@ namespace WellaVo
 								String[] Rows = ClipboardSource.Split('\n');
 
 								// Seperate the clipboard by rows.
-								int index1 = SHN_Grid.SelectedCells[0].RowIndex;
+								int RowIndex = SHN_Grid.SelectedCells[0].RowIndex;
 
 								// Seperate each row by cells and start again, starting with the first row but on the next column.
 								foreach (String Row in Rows)
@@ -724,11 +722,11 @@ namespace WellaVo
 									{
 										// Hidden rows are skipped; lines below the last row are
 										// dropped.
-										while (index1 < SHN_Grid.Rows.Count && !SHN_Grid.Rows[index1].Visible) { index1++; }
-										if (index1 < SHN_Grid.Rows.Count)
+										while (RowIndex < SHN_Grid.Rows.Count && !SHN_Grid.Rows[RowIndex].Visible) { RowIndex++; }
+										if (RowIndex < SHN_Grid.Rows.Count)
 										{
-											SHN_Grid.Rows[index1].Cells[SHN_Grid.SelectedCells[0].ColumnIndex].Value = Row.Trim();
-											index1++;
+											SHN_Grid.Rows[RowIndex].Cells[SHN_Grid.SelectedCells[0].ColumnIndex].Value = Row.Trim();
+											RowIndex++;
 										}
 									}
 								}
@@ -744,9 +742,9 @@ namespace WellaVo
 		{
 			String Hex = "";
 
-			foreach (Char Index in CellValue.ToCharArray())
+			foreach (Char Character in CellValue.ToCharArray())
 			{
-				int Value = Convert.ToInt32(Index);
+				int Value = Convert.ToInt32(Character);
 				// Uses the same space-separated uppercase hex form as the UTF-8 copy, so
 				// HexToString can read it back.
 				Hex = Hex + String.Format("{0:X} ", Value);
@@ -802,28 +800,28 @@ namespace WellaVo
 
 					// A row is matched by joining all its cell texts, so another row with the same
 					// values will also be selected and scrolled to.
-					foreach (DataGridViewCell Index in SHN_Grid.Rows[Args.RowIndex].Cells)
+					foreach (DataGridViewCell Cell in SHN_Grid.Rows[Args.RowIndex].Cells)
 					{
-						RowValues = RowValues + Index.Value.ToString();
+						RowValues = RowValues + Cell.Value.ToString();
 					}
 
 					// Clearing the filter shows every row, so the double-clicked row is then found
 					// again in the full table.
 					SelectedSHN.Table.DefaultView.RowFilter = String.Empty;
 
-					foreach (DataGridViewRow Index in SHN_Grid.Rows)
+					foreach (DataGridViewRow Row in SHN_Grid.Rows)
 					{
 						String RowValues2 = "";
 
-						foreach (DataGridViewCell Index1 in Index.Cells)
+						foreach (DataGridViewCell Cell in Row.Cells)
 						{
-							RowValues2 = RowValues2 + Index1.Value.ToString();
+							RowValues2 = RowValues2 + Cell.Value.ToString();
 						}
 
 						if (RowValues == RowValues2)
 						{
-							Index.Selected = true;
-							SHN_Grid.FirstDisplayedScrollingRowIndex = Index.Index;
+							Row.Selected = true;
+							SHN_Grid.FirstDisplayedScrollingRowIndex = Row.Index;
 						}
 					}
 				}
@@ -933,11 +931,11 @@ namespace WellaVo
 			{
 				int RowCount = 0;
 
-				foreach (DataGridViewRow Index in Grid.SelectedRows)
+				foreach (DataGridViewRow Row in Grid.SelectedRows)
 				{
-					foreach (DataGridViewCell Index1 in Index.Cells)
+					foreach (DataGridViewCell Cell in Row.Cells)
 					{
-						if (Index1.Style.BackColor == Color.LightSeaGreen)
+						if (Cell.Style.BackColor == Color.LightSeaGreen)
 						{
 							RowCount++;
 							break;
@@ -945,19 +943,19 @@ namespace WellaVo
 					}
 				}
 
-				foreach (DataGridViewRow Index in Grid.SelectedRows)
+				foreach (DataGridViewRow Row in Grid.SelectedRows)
 				{
-					foreach (DataGridViewCell Index1 in Index.Cells)
+					foreach (DataGridViewCell Cell in Row.Cells)
 					{
 						// Highlights are cleared only when every selected row already has one;
 						// otherwise every cell in every selected row is highlighted.
-						if (Index1.Style.BackColor == Color.LightSeaGreen && RowCount == Grid.SelectedRows.Count)
+						if (Cell.Style.BackColor == Color.LightSeaGreen && RowCount == Grid.SelectedRows.Count)
 						{
-							Index1.Style.BackColor = Color.White;
+							Cell.Style.BackColor = Color.White;
 						}
 						else
 						{
-							Index1.Style.BackColor = Color.LightSeaGreen;
+							Cell.Style.BackColor = Color.LightSeaGreen;
 						}
 					}
 				}
@@ -968,25 +966,25 @@ namespace WellaVo
 			{
 				int CellCount = 0;
 
-				foreach (DataGridViewCell Index in Grid.SelectedCells)
+				foreach (DataGridViewCell Cell in Grid.SelectedCells)
 				{
-					if (Index.Style.BackColor == Color.LightSeaGreen)
+					if (Cell.Style.BackColor == Color.LightSeaGreen)
 					{
 						CellCount++;
 					}
 				}
 
-				foreach (DataGridViewCell Index in Grid.SelectedCells)
+				foreach (DataGridViewCell Cell in Grid.SelectedCells)
 				{
 					// As with rows, highlights come off only when every selected cell is already
 					// highlighted.
-					if (Index.Style.BackColor == Color.LightSeaGreen && CellCount == Grid.SelectedCells.Count)
+					if (Cell.Style.BackColor == Color.LightSeaGreen && CellCount == Grid.SelectedCells.Count)
 					{
-						Index.Style.BackColor = Color.White;
+						Cell.Style.BackColor = Color.White;
 					}
 					else
 					{
-						Index.Style.BackColor = Color.LightSeaGreen;
+						Cell.Style.BackColor = Color.LightSeaGreen;
 					}
 				}
 			}

@@ -92,14 +92,14 @@ namespace WellaVo
                     List<int> SelectedRows = new List<int>();
                     Dictionary<int, List<int>> SelectedCells = new Dictionary<int, List<int>>();
                     // Rows are stored in ascending index order.
-                    foreach (DataGridViewRow Row in SHN_Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(Index => Index.Index))
+                    foreach (DataGridViewRow Row in SHN_Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(Row => Row.Index))
                     {
                         SelectedRows.Add(Row.Index);
                     }
                     // Cells are grouped by column, each with its rows in ascending order. For
                     // example, cells (col 2,row 5), (col 2,row 1), (col 0,row 3) become {2:[1,5],
                     // 0:[3]}.
-                    foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells.Cast<DataGridViewCell>().OrderBy(Index => Index.RowIndex))
+                    foreach (DataGridViewCell Cell in SHN_Grid.SelectedCells.Cast<DataGridViewCell>().OrderBy(Cell => Cell.RowIndex))
                     {
                         if (!SelectedCells.ContainsKey(Cell.ColumnIndex))
                         {

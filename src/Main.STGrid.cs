@@ -18,7 +18,7 @@ namespace WellaVo
             {
                 // Counts rows, not cells. The break stops at a row's first green cell, so each row
                 // adds at most one.
-                int CheckAll = 0;
+                int GreenRows = 0;
 
                 foreach (DataGridViewRow Row in ST_Grid.SelectedRows)
                 {
@@ -26,7 +26,7 @@ namespace WellaVo
                     {
                         if (Cell.Style.BackColor == Color.ForestGreen)
                         {
-                            CheckAll++;
+                            GreenRows++;
                             break;
                         }
                     }
@@ -39,7 +39,7 @@ namespace WellaVo
                         // Green turns back to white only when every selected row already holds a
                         // green cell. Every other cell, including non-green cells in those rows,
                         // is set to green.
-                        if (Cell.Style.BackColor == Color.ForestGreen && CheckAll == ST_Grid.SelectedRows.Count)
+                        if (Cell.Style.BackColor == Color.ForestGreen && GreenRows == ST_Grid.SelectedRows.Count)
                         {
                             Cell.Style.BackColor = Color.White;
                         }
@@ -54,17 +54,17 @@ namespace WellaVo
             {
                 // Here every selected cell counts. A mixed selection, such as 2 green cells out of
                 // 3, turns all 3 green; a second right-click then clears them.
-                int CheckSelect = 0;
+                int GreenCells = 0;
 
                 foreach (DataGridViewCell Cell in ST_Grid.SelectedCells)
                 {
                     if (Cell.Style.BackColor == Color.ForestGreen)
-                        CheckSelect++;
+                        GreenCells++;
                 }
 
                 foreach (DataGridViewCell Cell in ST_Grid.SelectedCells)
                 {
-                    if (Cell.Style.BackColor == Color.ForestGreen && CheckSelect == ST_Grid.SelectedCells.Count)
+                    if (Cell.Style.BackColor == Color.ForestGreen && GreenCells == ST_Grid.SelectedCells.Count)
                     {
                         Cell.Style.BackColor = Color.White;
                     }
@@ -152,13 +152,13 @@ namespace WellaVo
                 int deletedRows = 0;
                 // Only fully selected rows are removed; a selection of single cells is left
                 // untouched.
-                foreach (DataGridViewRow RT in ST_Grid.SelectedRows)
+                foreach (DataGridViewRow Row in ST_Grid.SelectedRows)
                 {
                     // The grid's placeholder new row cannot be removed, so it is skipped and not
                     // counted. The bound row is deleted from the table, as in SHN_Grid_KeyDown.
-                    if (!RT.IsNewRow)
+                    if (!Row.IsNewRow)
                     {
-                        ((System.Data.DataRowView)RT.DataBoundItem).Delete();
+                        ((System.Data.DataRowView)Row.DataBoundItem).Delete();
                         SetSTRowCount(ST_Grid.Rows.Count);
                         deletedRows++;
                     }
@@ -271,7 +271,7 @@ namespace WellaVo
                             int visibleCount = 0;
 
                             // Make sure selected cells are only from one column.
-                            foreach (DataGridViewCell Cell in from DataGridViewCell IsVisible in ST_Grid.SelectedCells where IsVisible.Visible == true select IsVisible)
+                            foreach (DataGridViewCell Cell in from DataGridViewCell Cell in ST_Grid.SelectedCells where Cell.Visible == true select Cell)
                             {
                                 if (column == -1)
                                 {
@@ -291,7 +291,7 @@ namespace WellaVo
                             {
                                 // Selecting many cells so paste to them all.
                                 int pasteColumn = ST_Grid.SelectedCells[0].ColumnIndex;
-                                foreach (DataGridViewCell SingleCell in from DataGridViewCell IsVisible in ST_Grid.SelectedCells where IsVisible.Visible == true select IsVisible)
+                                foreach (DataGridViewCell SingleCell in from DataGridViewCell Cell in ST_Grid.SelectedCells where Cell.Visible == true select Cell)
                                 {
                                     string[] splitClipData = clipData.Split('\t');
                                     // Fields run right from pasteColumn. For example, "a\tb"
@@ -376,13 +376,13 @@ namespace WellaVo
             // same row again in the full list. A header (row -1) is no row and is left alone.
             if (SelectedST.Tables[ShineTables_T.SelectedIndex].Source.DefaultView.RowFilter != "" && ST_Grid.SelectedRows.Count == 1 && Args.RowIndex >= 0)
             {
-                string data = "";
+                string RowText = "";
 
                 // The row is identified by joining its cell text with no separator. Any rows whose
                 // text joins to the same string are also selected.
                 foreach (DataGridViewCell Cell in ST_Grid.Rows[Args.RowIndex].Cells)
                 {
-                    data += Cell.Value.ToString();
+                    RowText += Cell.Value.ToString();
                 }
 
                 // The row content must be captured before this line, because clearing the filter
@@ -391,14 +391,14 @@ namespace WellaVo
 
                 foreach (DataGridViewRow Row in ST_Grid.Rows)
                 {
-                    string Check = "";
+                    string OtherRowText = "";
 
                     foreach (DataGridViewCell Cell in Row.Cells)
                     {
-                        Check += Cell.Value.ToString();
+                        OtherRowText += Cell.Value.ToString();
                     }
 
-                    if (data == Check)
+                    if (RowText == OtherRowText)
                     {
                         Row.Selected = true;
                         // If several rows match, the last one becomes the top visible row.
@@ -414,10 +414,10 @@ namespace WellaVo
             Process.Start("C:\\SHNBackups\\");
         }
 
-        private void SetInformation(Color C, string T)
+        private void SetInformation(Color TextColor, string Text)
         {
-            Information.ForeColor = C;
-            Information.Text = T;
+            Information.ForeColor = TextColor;
+            Information.Text = Text;
         }
         private void SHN_Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {

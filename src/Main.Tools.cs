@@ -370,11 +370,11 @@ namespace WellaVo
                      * ShopData uses ASCII, Quest and Drop uses ISO-8859-1.
                      */
 
-                    MethodInfo Code = CSFile.LoadCode("C:\\SHNCrypto.cs", "SHN.SHNCrypto", SHNEC_FE.SelectedItem.ToString());
+                    MethodInfo FromMethod = CSFile.LoadCode("C:\\SHNCrypto.cs", "SHN.SHNCrypto", SHNEC_FE.SelectedItem.ToString());
                     // The source file is decoded with the crypto method named by the "from"
                     // choice. The file and its type are read before the text encoding is set
                     // below.
-                    SHNFile TempSHN = new SHNFile(FullPath, Code);
+                    SHNFile TempSHN = new SHNFile(FullPath, FromMethod);
 
                     if (TempSHN.Type == SHNType.ShopData)
                     {
@@ -393,11 +393,11 @@ namespace WellaVo
                         TempSHN.Read();
                     }
 
-                    MethodInfo Method = CSFile.LoadCode("C:\\SHNCrypto.cs", "SHN.SHNCrypto", SHNEC_TE.SelectedItem.ToString());
+                    MethodInfo ToMethod = CSFile.LoadCode("C:\\SHNCrypto.cs", "SHN.SHNCrypto", SHNEC_TE.SelectedItem.ToString());
 
                     // Swaps in the "to" method, so Write encrypts with the new scheme. The
                     // relative path is the same as the source.
-                    TempSHN.CryptoMethod = Method;
+                    TempSHN.CryptoMethod = ToMethod;
                     TempSHN.Write(FullPath.Replace(SHNEC_FF.Text, SHNEC_TF.Text));
                     SHNsConverted++;
                 }

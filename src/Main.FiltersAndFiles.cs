@@ -283,7 +283,7 @@ namespace WellaVo
              * Function writes every SHN file in the OpenSHNs listbox and updates the information label.
              */
             if (OpenSHNsArray.Count == 0) { SetInformation(Color.Red, "No SHN file is currently open."); return; }
-            string File = "";
+            string Message = "";
             // Each file is written to its own LoadPath, quest tables with their own writer as in
             // SHN_Save_Click. The status text lists every name followed by ", ", for example
             // "a.shn, b.shn, have been saved."
@@ -291,10 +291,10 @@ namespace WellaVo
             {
                 if (SHN.Type != SHNType.Quest) { SHN.Write(SHN.LoadPath); }
                 else { SHN.WriteQuest(SHN.LoadPath); }
-                File += string.Format("{0}, ", Path.GetFileName(SHN.LoadPath));
+                Message += string.Format("{0}, ", Path.GetFileName(SHN.LoadPath));
             }
-            File += "have been saved.";
-            Information.Text = File;
+            Message += "have been saved.";
+            Information.Text = Message;
         }
         #endregion
 
